@@ -82,7 +82,7 @@ namespace Fennoria.ElectricityV2
                 case Telerik.WinControls.UI.Localization.RadGridStringId.FilterOperatorEqualTo:
                     return "strEqualTo".ToLocalize();
                 case Telerik.WinControls.UI.Localization.RadGridStringId.FilterOperatorGreaterThan:
-                    return "strGreaterTha".ToLocalize();
+                    return "strGreaterThan".ToLocalize();
                 case Telerik.WinControls.UI.Localization.RadGridStringId.FilterOperatorGreaterThanOrEqualTo:
                     return "strThanOrEqualTo".ToLocalize();
                 case Telerik.WinControls.UI.Localization.RadGridStringId.FilterOperatorIsEmpty:

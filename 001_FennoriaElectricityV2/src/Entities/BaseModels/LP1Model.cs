@@ -267,10 +267,11 @@ namespace Fennoria.ElectricityV2.Entities.BaseModels
                 // that uses the same attribute, not only the named ones.
                 BrowsableAttribute attrib = (BrowsableAttribute)descriptor.Attributes[typeof(BrowsableAttribute)];
                 // BrowsableAttribute has no public setter, so its private field is written by
-                // reflection. If the field is renamed in another framework build, GetField returns
-                // null and SetValue throws.
+                // reflection: "browsable" in the .NET Framework, the property's backing field in
+                // Mono.
                 System.Reflection.FieldInfo isBrowsable = attrib.GetType().GetField("browsable",
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    ?? attrib.GetType().GetField("<Browsable>k__BackingField", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 // Grids read the attribute when they build their columns, so a grid that is
                 // already bound may need to rebind before the change shows.
                 isBrowsable.SetValue(attrib, status);
