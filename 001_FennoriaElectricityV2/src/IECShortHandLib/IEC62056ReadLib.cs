@@ -29,7 +29,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
         public event StatusUpdateHandler OnReadResult;
         public event StatusUpdateHandler OnPackageReadResult;
 
-        private Serial s;
+        internal Serial s;
         private TcpClient tcp;
 
         #region properties
@@ -386,10 +386,8 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                         // client must have written into it.
                         md.SerialNumber = s.controlSerialNumber;
                         md.TotalConsumptionActive = s.controlT;
-                        // Capacitive is filled from controlInductive and inductive from
-                        // controlCapacitive; keep the order in mind before changing either side.
-                        md.TotalConsumptionCapacitive = s.controlInductive;
-                        md.TotalConsumptionInductive = s.controlCapacitive;
+                        md.TotalConsumptionCapacitive = s.controlCapacitive;
+                        md.TotalConsumptionInductive = s.controlInductive;
                         md.PackageRawData = s.packageRawData;
                         md.LoadProfileRawData = s.loadProfileRawData;
                         if (s.CustomObisReads != null && s.CustomObisReads.Count > 0)
@@ -476,8 +474,8 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                         var md = new ReadResult.MeterData();
                         md.SerialNumber = s.controlSerialNumber;
                         md.TotalConsumptionActive = s.controlT;
-                        md.TotalConsumptionCapacitive = s.controlInductive;
-                        md.TotalConsumptionInductive = s.controlCapacitive;
+                        md.TotalConsumptionCapacitive = s.controlCapacitive;
+                        md.TotalConsumptionInductive = s.controlInductive;
                         md.PackageRawData = s.packageRawData;
                         md.LoadProfileRawData = s.loadProfileRawData;
                         // The port is released before the result is raised, so handlers may open
