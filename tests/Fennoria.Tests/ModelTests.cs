@@ -29,8 +29,8 @@ namespace Fennoria.Tests
             var serial = rows.Single(r => r.ObisCode == "0.0.0");
             Assert.Equal("12345678", serial.ObisValue);
             Assert.Equal("SERİ NUMARASI", serial.ObisDescription);
-            Assert.Equal("1.GENEL BİLGİLER", serial.GroupName);
-            Assert.Equal("2.ENERJİ BİLGİLERİ", rows.Single(r => r.ObisCode == "1.8.0").GroupName);
+            Assert.Equal("1.GENEL BİLGİLER".ToLocalize(), serial.GroupName);
+            Assert.Equal("2.ENERJİ BİLGİLERİ".ToLocalize(), rows.Single(r => r.ObisCode == "1.8.0").GroupName);
 
             var demand = rows.Single(r => r.ObisCode == "1.6.0");
             Assert.Equal("24-03-05,10:30", demand.StartDate);
@@ -38,7 +38,7 @@ namespace Fennoria.Tests
             var unknown = rows.Single(r => r.ObisCode == "96.77.1");
             Assert.Equal("24-03-05,10:30", unknown.StartDate);
             Assert.Equal("24-03-06,11:45", unknown.EndDate);
-            Assert.Equal("9i.GRUP BİLGİSİ ATANMAMIŞ", unknown.GroupName);
+            Assert.Equal("9i.GRUP BİLGİSİ ATANMAMIŞ".ToLocalize(), unknown.GroupName);
 
             var dst = rows.Single(r => r.ObisCode == "96.90.1");
             Assert.Equal("24-03-31,03:00", dst.StartDate);

@@ -5,8 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Fennoria.ElectricityV2.Entities.BaseModels;
-using Fennoria.ElectricityV2.ServiceLayer;
-using Fennoria.ElectricityV2.Utilities;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using OfficeOpenXml;

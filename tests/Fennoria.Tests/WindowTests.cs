@@ -1,0 +1,222 @@
+using Fennoria.ElectricityV2;
+using Fennoria.ElectricityV2.Entities.BaseModels;
+using Fennoria.ElectricityV2.Entities.Models.Settings;
+using Fennoria.ElectricityV2.WinUI;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Fennoria.Tests
+{
+    /// <summary>Helpers for driving the windows: handlers called by name, controls read by name,
+    /// and a message loop run until a condition holds.</summary>
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static void Call(object form, string handler) =>
+            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty });
+
+        public static T Get<T>(object form, string field) => (T)form.GetType().GetField(field, Any).GetValue(form);
+
+        public static void WaitFor(Func<bool> condition, int seconds = 30)
+        {
+            var until = DateTime.Now.AddSeconds(seconds);
+            while (!condition() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(condition(), "timed out");
+        }
+
+        /// <summary>While the action runs, answers each dialog the program opens (message boxes,
+        /// the save dialog) with its first Yes, OK or Save button, after typing fileName where the
+        /// dialog asks for one.</summary>
+        public static void AnsweringDialogs(Action action, string fileName = null)
+        {
+            var own = Application.OpenForms.Cast<Form>().ToList();
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Except(own).Where(f => f.Visible).ToList())
+                {
+                    var controls = All(dialog).ToList();
+                    if (fileName != null)
+                        foreach (var box in controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown))
+                            box.Text = fileName;
+                    // Clicked from the message loop, so that a dialog it opens is answered too.
+                    var button = controls.OfType<Button>().FirstOrDefault(b => new[] { "Yes", "OK", "Save" }.Contains(b.Text.Replace("&", "")));
+                    if (button != null)
+                        dialog.BeginInvoke(new Action(button.PerformClick));
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); }
+        }
+
+        static IEnumerable<Control> All(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        public static FrmMain MainWindow(int port)
+        {
+            new Fennoria.ElectricityV2.Entities.Utils.WriteReadSettings().WriteDocument(new SettingsModel
+            {
+                PortName = "COM1", BaudRate = SettingsModel.enBaudRate.TcpIp, EndPoint = "127.0.0.1:" + port, LongReadConfiguration = "7"
+            });
+            var main = new FrmMain { CurrentLanguage = FrmMain.enLanguage.English };
+            main.Show();
+            return main;
+        }
+    }
+
+    public class WindowTests
+    {
+        static readonly MeterStandIn.Meter meter = new MeterStandIn.Meter(0);
+
+        [Fact]
+        public void LongRead_FillsTheObisGridWithDescriptionsAndGroups()
+        {
+            using (var main = Ui.MainWindow(meter.Port))
+            {
+                Ui.Call(main, "btnLongRead_Click");
+                var grid = Ui.Get<RadGridView>(main, "gridObis");
+                Ui.WaitFor(() => grid.DataSource != null);
+
+                var rows = (List<BaseModel>)grid.DataSource;
+                var active = rows.Single(r => r.ObisCode == "1.8.0");
+                Assert.Equal("KUMULATIF AKTİF ENERJİ (IMPORT)", active.ObisDescription);
+                Assert.Equal("2.ENERGY INFORMATION", active.GroupName);
+                Assert.Contains("OBIS Code", grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+                Assert.Equal(new[] { "96.90.1" }, main.lstDstPeriods.Select(r => r.ObisCode));
+                Assert.Contains("001234.567", Ui.Get<TextBox>(main, "txtRawData").Text);
+            }
+        }
+
+        [Fact]
+        public void LoadProfileRead_FillsTheGridAndTheActiveData()
+        {
+            using (var main = Ui.MainWindow(meter.Port))
+            {
+                Ui.Call(main, "btnReadLoadProfile_Click");
+                Ui.WaitFor(() => main.GetActiveLoadProfileData().Count > 0);
+                Assert.Equal(48, main.GetActiveLoadProfileData().Count);
+                Assert.Same(main.GetActiveLoadProfileData(), Ui.Get<RadGridView>(main, "gridLoadProfile").DataSource);
+            }
+        }
+
+        [Fact]
+        public void FailedRead_IsShownNotThrown()
+        {
+            using (var main = Ui.MainWindow(meter.Port))
+            {
+                Ui.Get<TextBox>(main, "txtCustomObis").Text = "99.99.99";
+                Ui.Call(main, "btnCustomObisRead_Click");
+                Ui.WaitFor(() => Ui.Get<StatusStrip>(main, "statusStrip1").Items[0].Text.Contains("read_failed"));
+            }
+        }
+
+        [Fact]
+        public void GridLocalization_AnswersThroughTheCurrentProvider()
+        {
+            using (var main = Ui.MainWindow(meter.Port))
+            {
+                var provider = Telerik.WinControls.UI.Localization.RadGridLocalizationProvider.CurrentProvider;
+                Assert.Equal("Greater Than", provider.GetLocalizedString(Telerik.WinControls.UI.Localization.RadGridStringId.FilterOperatorGreaterThan));
+                Assert.Equal("Column Chooser", provider.GetLocalizedString(Telerik.WinControls.UI.Localization.RadGridStringId.ColumnChooserFormCaption));
+                main.CurrentLanguage = FrmMain.enLanguage.Turkish;
+                Assert.Equal("Büyüktür", provider.GetLocalizedString(Telerik.WinControls.UI.Localization.RadGridStringId.FilterOperatorGreaterThan));
+            }
+        }
+
+        [Fact]
+        public void ConnectionSave_WritesTheSettingsAndDropsAnInvalidEndpoint()
+        {
+            using (var main = Ui.MainWindow(meter.Port))
+            using (var dialog = new FrmConnection(main))
+            {
+                dialog.Show();
+                var baudRates = Ui.Get<RadDropDownList>(dialog, "cmbBaudRate");
+                Assert.Equal(SettingsModel.enBaudRate.TcpIp, (SettingsModel.enBaudRate)baudRates.SelectedItem.Value);
+                var endpoint = Ui.Get<TextBox>(dialog, "txtIpPort");
+
+                endpoint.Text = "127.0.0.1:5050";
+                Ui.AnsweringDialogs(() => Ui.Call(dialog, "BtnSaveConnection_Click"));
+                Assert.Equal(SettingsModel.enBaudRate.TcpIp, main.Settings.BaudRate);
+                Assert.Equal("127.0.0.1:5050", main.Settings.EndPoint);
+                Assert.Equal("7", main.Settings.LongReadConfiguration);
+
+                endpoint.Text = "meter:5050";
+                Ui.AnsweringDialogs(() => Ui.Call(dialog, "BtnSaveConnection_Click"));
+                Assert.Null(main.Settings.EndPoint);
+            }
+        }
+    }
+}
+
+namespace Fennoria.Tests
+{
+    public class OsfReportTests
+    {
+        static readonly MeterStandIn.Meter meter = new MeterStandIn.Meter(0);
+
+        [Fact]
+        public void Export_WritesHourlyDifferencesScaledByTheTransformerRatio()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "osf-test-" + Guid.NewGuid().ToString("N") + ".xls");
+            using (var main = Ui.MainWindow(meter.Port))
+            {
+                Ui.Call(main, "btnReadLoadProfile_Click");
+                Ui.WaitFor(() => main.GetActiveLoadProfileData().Count > 0);
+                using (var report = new FrmOsfReport(main))
+                {
+                    report.Show();
+                    Ui.Get<ComboBox>(report, "cmbMonth").SelectedItem = "02";
+                    Ui.Get<ComboBox>(report, "cmbYear").SelectedItem = "2024";
+                    Ui.Get<NumericUpDown>(report, "numTransformerRatio").Value = 2;
+                    Ui.Get<TextBox>(report, "txtMID").Text = "MID-1";
+                    Ui.AnsweringDialogs(() => Ui.Call(report, "btnOsf_Click"), path);
+                }
+            }
+
+            using (var package = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(path)))
+            {
+                var sheet = package.Workbook.Worksheets[1];
+                Assert.Equal("MID-1", sheet.Cells[7, 4].Value);
+                // Day 1, hour 0: the first reading is its own cumulative value; hour 1: the difference.
+                Assert.Equal(2000m, Convert.ToDecimal(sheet.Cells[24, 3].Value));
+                Assert.Equal(3m, Convert.ToDecimal(sheet.Cells[26, 3].Value));
+                Assert.Equal(0.5m, Convert.ToDecimal(sheet.Cells[25, 3].Value));
+                // Day 2, hour 23.
+                Assert.Equal(3m, Convert.ToDecimal(sheet.Cells[24 + 46, 4].Value));
+            }
+            System.IO.File.Delete(path);
+        }
+
+        [Fact]
+        public void Normalize_FillsAGapBetweenTwoReadings()
+        {
+            using (var package = new OfficeOpenXml.ExcelPackage())
+            {
+                var sheet = package.Workbook.Worksheets.Add("OSF");
+                FrmOsfReport.Normalize(new List<LP1Model>
+                {
+                    new LP1Model { date = new DateTime(2024, 2, 3, 22, 0, 0), active_energy = 100 },
+                    new LP1Model { date = new DateTime(2024, 2, 4, 1, 0, 0), active_energy = 130 },
+                }, sheet);
+
+                Assert.Equal(100m, sheet.Cells[24 + 44, 5].Value);
+                Assert.Equal(110m, sheet.Cells[24 + 46, 5].Value);
+                Assert.Equal(120m, sheet.Cells[24, 6].Value);
+                Assert.Equal(130m, sheet.Cells[26, 6].Value);
+                Assert.Null(sheet.Cells[28, 6].Value);
+            }
+        }
+    }
+}
