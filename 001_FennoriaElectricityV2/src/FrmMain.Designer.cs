@@ -26,6 +26,7 @@ namespace Fennoria.ElectricityV2
             this.btnReport = new Telerik.WinControls.UI.RadButton();
             this.btnReadLoadProfile = new Telerik.WinControls.UI.RadButton();
             this.btnCustomObisRead = new Telerik.WinControls.UI.RadButton();
+            this.btnWriteOperations = new Telerik.WinControls.UI.RadButton();
             this.panelCommands = new System.Windows.Forms.Panel();
             this.numLoadProfileNumber = new System.Windows.Forms.NumericUpDown();
             this.chkReadAllLP = new System.Windows.Forms.CheckBox();
@@ -62,6 +63,7 @@ namespace Fennoria.ElectricityV2
             this.panelCommands.Controls.Add(this.btnReport);
             this.panelCommands.Controls.Add(this.btnReadLoadProfile);
             this.panelCommands.Controls.Add(this.btnCustomObisRead);
+            this.panelCommands.Controls.Add(this.btnWriteOperations);
             this.panelCommands.Controls.Add(this.numLoadProfileNumber);
             this.panelCommands.Controls.Add(this.chkReadAllLP);
             this.panelCommands.Controls.Add(this.lblStartDate);
@@ -145,6 +147,14 @@ namespace Fennoria.ElectricityV2
             this.btnCustomObisRead.Size = new System.Drawing.Size(130, 24);
             this.btnCustomObisRead.TabIndex = 8;
             this.btnCustomObisRead.Click += new System.EventHandler(this.btnCustomObisRead_Click);
+            // 
+            // btnWriteOperations
+            // 
+            this.btnWriteOperations.Location = new System.Drawing.Point(720, 64);
+            this.btnWriteOperations.Name = "btnWriteOperations";
+            this.btnWriteOperations.Size = new System.Drawing.Size(130, 24);
+            this.btnWriteOperations.TabIndex = 9;
+            this.btnWriteOperations.Click += new System.EventHandler(this.btnWriteOperations_Click);
             // 
             // numLoadProfileNumber
             // 
@@ -299,6 +309,7 @@ namespace Fennoria.ElectricityV2
         public Telerik.WinControls.UI.RadButton btnReport;
         public Telerik.WinControls.UI.RadButton btnReadLoadProfile;
         public Telerik.WinControls.UI.RadButton btnCustomObisRead;
+        public Telerik.WinControls.UI.RadButton btnWriteOperations;
         public System.Windows.Forms.Panel panelCommands;
         public System.Windows.Forms.NumericUpDown numLoadProfileNumber;
         public System.Windows.Forms.CheckBox chkReadAllLP;

@@ -25,11 +25,14 @@ namespace Fennoria.ElectricityV2
 
         enLanguage currentLanguage;
         IEC62056ReadLib lib;
+        FrmProgram frmProgram;
         List<LP1Model> activeLoadProfileData = new List<LP1Model>();
 
         /// <summary>The 96.90.1-96.90.12 rows of the last OBIS read.</summary>
         public List<BaseModel> lstDstPeriods { get; set; } = new List<BaseModel>();
         public SettingsModel Settings { get; set; }
+        /// <summary>The meter password, sent as the P1 frame before writes and password reads.</summary>
+        public string METER_PASSWORD { get; set; } = "";
 
         public FrmMain()
         {
@@ -65,6 +68,7 @@ namespace Fennoria.ElectricityV2
             btnCustomObisRead.Text = "strCustomObisRead".ToLocalize();
             btnSettings.Text = "strSettings".ToLocalize();
             btnReport.Text = "strReports".ToLocalize();
+            btnWriteOperations.Text = "strWriteOperations".ToLocalize();
             pageObis.Text = "strObisReadLogPage".ToLocalize();
             pageLoadProfile.Text = "strLoadProfilePage".ToLocalize();
             pageRawData.Text = "strRawDataPage".ToLocalize();
@@ -114,6 +118,7 @@ namespace Fennoria.ElectricityV2
         void showResult(ProgressEventArgs e)
         {
             ReadResult result = e.Result;
+            frmProgram?.invokeResult(e);
             txtRawData.AppendText(result.print() + Environment.NewLine + result.Meter?.PackageRawData + result.Meter?.LoadProfileRawData + Environment.NewLine);
             if (result.isSucceeded())
             {
@@ -172,6 +177,38 @@ namespace Fennoria.ElectricityV2
         private void btnReport_Click(object sender, EventArgs e)
         {
             new FrmOsfReport(this).ShowDialog(this);
+        }
+    
+        private void btnWriteOperations_Click(object sender, EventArgs e)
+        {
+            frmProgram = new FrmProgram(this);
+            frmProgram.Show(this);
+        }
+
+        public void programFormClosing(FormClosingEventArgs e)
+        {
+            frmProgram = null;
+        }
+
+        List<string> withPassword(List<string> frames)
+        {
+            string checkedPart = "P1\x02(" + METER_PASSWORD + ")\x03";
+            return new[] { "\x01" + checkedPart + (char)Utils.CalculateBCC(checkedPart) }.Concat(frames).ToList();
+        }
+
+        public void WriteObisCodes(List<string> frames)
+        {
+            lib.Write(withPassword(frames));
+        }
+
+        public void ReadObisWithPassword(List<string> frames)
+        {
+            lib.ReadWithPassword(withPassword(frames));
+        }
+
+        public void ReadObis(string[] codes)
+        {
+            lib.Read(codes.ToList());
         }
     }
 }

@@ -55,10 +55,13 @@ namespace MeterStandIn
             Registers["1.6.0"] = "0001.234*kW)(24-03-01,10:30";
             Registers["0.8.0"] = "15*min";
             Registers["0.8.4"] = "15*min";
-            Registers["96.50"] = "0600170022000000";
-            Registers["96.60"] = "12300000";
+            for (int day = 0; day < 4; day++)
+            {
+                Registers["96.5" + day] = "06001700220000000000000000000000";
+                Registers["96.6" + day] = "12300000";
+            }
             Registers["96.90.0"] = "1";
-            Registers["96.90.1"] = "+1,24-03-31,03:00;24-10-27,04:00";
+            Registers["96.90.1"] = "+01,24-03-31,03:00;24-10-27,04:00";
 
             var start = new DateTime(2024, 2, 1);
             for (int hour = 0; hour < 48; hour++)

@@ -70,14 +70,17 @@ namespace Fennoria.Tests
         {
             var result = Run(lib => lib.Read(new List<string> { "96.50", "0.8.0" }));
             Assert.Equal(ResultCode.read_success, result.Result);
-            Assert.Contains("96.50: 0600170022000000", result.Meter.ControlObisData);
+            Assert.Contains("96.50: 06001700220000000000000000000000", result.Meter.ControlObisData);
             Assert.Contains("0.8.0: 15*min", result.Meter.ControlObisData);
         }
 
         [Fact]
-        public void UnknownCode_FailsTheRead()
+        public void UnknownCode_FailsTheReadAndStandsAsError()
         {
-            Assert.Equal(ResultCode.read_failed, Run(lib => lib.Read("99.99.99")).Result);
+            var result = Run(lib => lib.Read(new List<string> { "99.99.99", "0.9.5" }));
+            Assert.Equal(ResultCode.read_failed, result.Result);
+            Assert.Contains("99.99.99: ERROR", result.Meter.ControlObisData);
+            Assert.Contains("0.9.5: 2", result.Meter.ControlObisData);
         }
 
         [Fact]
@@ -97,8 +100,8 @@ namespace Fennoria.Tests
             var result = Run(lib => lib.ReadWithPassword(new List<string> { Frame("P1", "(wrong)"), Frame("R2", "96.50()") }));
             Assert.Equal(ResultCode.read_failed, result.Result);
 
-            Assert.Equal(ResultCode.read_failed, Run(lib => lib.Write(new List<string> { Frame("P1", "(wrong)"), Frame("W2", "96.62(99999999)") })).Result);
-            Assert.False(meter.Registers.ContainsKey("96.62"));
+            Assert.Equal(ResultCode.read_failed, Run(lib => lib.Write(new List<string> { Frame("P1", "(wrong)"), Frame("W2", "96.99(99999999)") })).Result);
+            Assert.False(meter.Registers.ContainsKey("96.99"));
         }
 
         [Fact]

@@ -150,6 +150,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
 
                 if (!checkedBlock(readAnswer()))
                     return;
+                bool answeredAll = true;
                 foreach (string f in frames)
                 {
                     send(f);
@@ -160,18 +161,18 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                             return;
                         continue;
                     }
-                    if (!checkedBlock(answer) || answer[1] == '(')
+                    if (!checkedBlock(answer))
                         return;
                     string data = body(answer);
-                    if (f.Contains("P.0"))
-                    {
-                        loadProfileRawData = data;
-                        continue;
-                    }
                     int open = data.IndexOf('(');
-                    CustomObisReads.Add(new CustomObisRead { controlObisCode = data.Substring(0, open), controlObisValue = data.Substring(open + 1, data.LastIndexOf(')') - open - 1) });
+                    // An error answer, "(ERROR)", stands as the asked code's value and the reads go on.
+                    answeredAll &= open > 0;
+                    if (f.Contains("P.0"))
+                        loadProfileRawData = data;
+                    else
+                        CustomObisReads.Add(new CustomObisRead { controlObisCode = open > 0 ? data.Substring(0, open) : f.Substring(4, f.IndexOf('(') - 4), controlObisValue = data.Substring(open + 1, data.LastIndexOf(')') - open - 1) });
                 }
-                mop_status = true;
+                mop_status = answeredAll;
             }
             catch (Exception ex)
             {

@@ -8,8 +8,6 @@ using Fennoria.ElectricityV2.Entities.Utils;
 using Fennoria.ElectricityV2.Extensions;
 using Fennoria.ElectricityV2.IECShortHandLib;
 using Telerik.WinControls;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 using static Fennoria.ElectricityV2.IECShortHandLib.ReadResult;
 using System.Windows.Forms;
@@ -775,7 +773,7 @@ namespace Fennoria.ElectricityV2.WinUI
                     return;
                 }
                 else
-                    messageObisData.Add(string.Format("{0}W2{1}96.54({2}){3}[bcc]", '\x1', '\x2', txtHourSD2_1.Text + txtHourSD2_2.Text, '\x3'));
+                    messageObisData.Add(string.Format("{0}W2{1}96.55({2}){3}[bcc]", '\x1', '\x2', txtHourSD2_1.Text + txtHourSD2_2.Text, '\x3'));
             }
             if (chkSliceSD2.CheckState == CheckState.Checked)
             {
@@ -785,7 +783,7 @@ namespace Fennoria.ElectricityV2.WinUI
                     return;
                 }
                 else
-                    messageObisData.Add(string.Format("{0}W2{1}96.64({2}){3}[bcc]", '\x1', '\x2', txtSliceSD2.Text, '\x3'));
+                    messageObisData.Add(string.Format("{0}W2{1}96.65({2}){3}[bcc]", '\x1', '\x2', txtSliceSD2.Text, '\x3'));
             }
 
             for (int i = 0; i < messageObisData.Count; i++)
@@ -940,7 +938,7 @@ namespace Fennoria.ElectricityV2.WinUI
                         lblStatus.Text = "strSpecial_days_cannot_be_empty".ToLocalize();
                         return;
                     }
-                    else if (!DateTime.TryParseExact(((MaskedTextBox)control).Text, "MM.dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date_res))
+                    else if (!DateTime.TryParseExact(((MaskedTextBox)control).Text, "MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date_res))
                     {
                         lblStatus.Text = "strSpecial_days_should_be_valid_dates(MM-dd)".ToLocalize();
                         return;
