@@ -192,8 +192,7 @@ namespace Fennoria.ElectricityV2
 
         List<string> withPassword(List<string> frames)
         {
-            string checkedPart = "P1\x02(" + METER_PASSWORD + ")\x03";
-            return new[] { "\x01" + checkedPart + (char)Utils.CalculateBCC(checkedPart) }.Concat(frames).ToList();
+            return new[] { Serial.frame("P1", "(" + METER_PASSWORD + ")") }.Concat(frames).ToList();
         }
 
         public void WriteObisCodes(List<string> frames)

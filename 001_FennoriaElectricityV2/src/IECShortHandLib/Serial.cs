@@ -108,7 +108,8 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
             session(serial, "1", new List<string> { frame("E2", relayObis + "()") });
         }
 
-        static string frame(string command, string data)
+        /// <summary>SOH command STX data ETX and the BCC.</summary>
+        internal static string frame(string command, string data)
         {
             string checkedPart = command + STX + data + ETX;
             return SOH + checkedPart + (char)Entities.Utils.Utils.CalculateBCC(checkedPart);
