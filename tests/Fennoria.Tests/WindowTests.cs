@@ -96,6 +96,7 @@ namespace Fennoria.Tests
                 Assert.Contains("OBIS Code", grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
                 Assert.Equal(new[] { "96.90.1" }, main.lstDstPeriods.Select(r => r.ObisCode));
                 Assert.Contains("001234.567", Ui.Get<TextBox>(main, "txtRawData").Text);
+                Assert.Contains("/FEN5STANDIN", Ui.Get<RichTextBox>(main, "txtLog").Text);
             }
         }
 
@@ -119,6 +120,15 @@ namespace Fennoria.Tests
                 Ui.Get<TextBox>(main, "txtCustomObis").Text = "99.99.99";
                 Ui.Call(main, "btnCustomObisRead_Click");
                 Ui.WaitFor(() => Ui.Get<StatusStrip>(main, "statusStrip1").Items[0].Text.Contains("read_failed"));
+            }
+
+            // With no settings file yet, the window starts and a read reports the missing port.
+            System.IO.File.Delete(Fennoria.ElectricityV2.Entities.Utils.WriteReadSettings.FilePath);
+            using (var main = new FrmMain { CurrentLanguage = FrmMain.enLanguage.English })
+            {
+                main.Show();
+                Ui.Call(main, "btnLongRead_Click");
+                Ui.WaitFor(() => Ui.Get<StatusStrip>(main, "statusStrip1").Items[0].Text.Contains("comport_not_set"));
             }
         }
 
