@@ -23,7 +23,7 @@ namespace Fennoria.Tests
 
         internal static void PointSettingsAt(int port, SettingsModel.enBaudRate baudRate = SettingsModel.enBaudRate.TcpIp)
         {
-            new WriteReadSettings().WriteDocument(new SettingsModel { BaudRate = baudRate, EndPoint = "127.0.0.1:" + port, LongReadConfiguration = "7" });
+            new WriteReadSettings().WriteDocument(new SettingsModel { PortName = "COM1", BaudRate = baudRate, EndPoint = "127.0.0.1:" + port, LongReadConfiguration = "7" });
         }
 
         /// <summary>Runs one job and gives its final result and the log.</summary>

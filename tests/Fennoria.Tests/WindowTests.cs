@@ -66,10 +66,7 @@ namespace Fennoria.Tests
 
         public static FrmMain MainWindow(int port)
         {
-            new Fennoria.ElectricityV2.Entities.Utils.WriteReadSettings().WriteDocument(new SettingsModel
-            {
-                PortName = "COM1", BaudRate = SettingsModel.enBaudRate.TcpIp, EndPoint = "127.0.0.1:" + port, LongReadConfiguration = "7"
-            });
+            DriverTests.PointSettingsAt(port);
             var main = new FrmMain { CurrentLanguage = FrmMain.enLanguage.English };
             main.Show();
             return main;
