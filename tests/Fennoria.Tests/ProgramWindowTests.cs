@@ -198,7 +198,7 @@ namespace Fennoria.Tests
         }
 
         [Fact]
-        public void Licence_IsRefused_AndTheWriteButtonsStayDisabled()
+        public void Licence_IsRefused_AndTheWriteButtonsStayDisabled_AfterARead()
         {
             WithProgramWindow((main, program) =>
             {
@@ -208,6 +208,15 @@ namespace Fennoria.Tests
                 Ui.AnsweringDialogs(() => Ui.Call(program, "btnActivateLicense_Click"));
                 Assert.False(Control<RadButton>(program, "btnSetTime").Enabled);
                 Assert.False(new ZenbeTra.License.FennoriaLicenseManager().CheckLicense(20));
+
+                // A read result handed on by the main window leaves them disabled.
+                var status = Ui.Get<StatusStrip>(main, "statusStrip1").Items[0];
+                status.Text = "";
+                Ui.Call(main, "btnLongRead_Click");
+                Ui.WaitFor(() => status.Text != "");
+                var buttons = Ui.Get<System.Collections.Generic.List<RadButton>>(program, "formButtons");
+                Assert.Equal(12, buttons.Count);
+                Assert.All(buttons, b => Assert.False(b.Enabled));
             });
         }
     }

@@ -229,6 +229,7 @@ namespace Fennoria.ElectricityV2.WinUI
         private Label lblLicense;
         private myRadGroupBoxBlue lblLicenseGroup;
         List<RadButton> formButtons = new List<RadButton>();
+        bool licenseExists;
         private IContainer components = null;
 
         #endregion
@@ -334,7 +335,7 @@ namespace Fennoria.ElectricityV2.WinUI
             ZenbeTra.License.FennoriaLicenseManager lm = new ZenbeTra.License.FennoriaLicenseManager();
             // The licence check result decides whether the write buttons are enabled when the form
             // opens.
-            bool licenseExists = lm.CheckLicense(20);
+            licenseExists = lm.CheckLicense(20);
             if (!licenseExists)
             {
                 set_buttons_state(false);
@@ -576,8 +577,8 @@ namespace Fennoria.ElectricityV2.WinUI
                 lblStatus.Text = "strComportError".ToLocalize();
             }
             // The buttons stay disabled while communication is starting and are re-enabled on any
-            // other result. This also re-enables them when no licence is active.
-            set_buttons_state(e.Result.Result != ResultCode.starting_communication);
+            // other result, only when CheckLicense found a licence.
+            set_buttons_state(licenseExists && e.Result.Result != ResultCode.starting_communication);
         }
 
         private void btnSetTime_Click(object sender, EventArgs e)
@@ -1446,8 +1447,7 @@ namespace Fennoria.ElectricityV2.WinUI
             else
             {
                 MessageBox.Show("strLicenseIsInvalid".ToLocalize(), "strLicenseManager".ToLocalize());
-                // A failed activation disables the write buttons again, even if they were enabled
-                // by an earlier result.
+                // A failed activation leaves the write buttons disabled.
                 set_buttons_state(false);
             }
         }
