@@ -125,6 +125,8 @@ namespace Fennoria.ElectricityV2
                 lblStatus.Text = result.Message;
                 if (!string.IsNullOrEmpty(result.Meter.PackageRawData))
                     InvokeObisGrid(ObisParser.ParseObis(result.Meter.PackageRawData));
+                if (!string.IsNullOrEmpty(result.Meter.ControlObisData))
+                    InvokeObisGrid(ObisParser.ParseObis(asReadout(result.Meter.ControlObisData)));
                 if (result.Meter.LoadProfileRawData != null)
                     InvokeLPGrid(ObisParser.ParseLoadProfile(result.Meter.LoadProfileRawData));
             }
@@ -132,6 +134,14 @@ namespace Fennoria.ElectricityV2
             {
                 ThrowError(result.print());
             }
+        }
+
+        /// <summary>The "code: value" lines of a typed-code read as readout lines, "code(value)". The
+        /// last one is left open, so that ParseObis makes no empty record after it.</summary>
+        static string asReadout(string controlObisData)
+        {
+            return string.Join(")\r\n", controlObisData.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(l => l.Substring(0, l.IndexOf(": ")) + "(" + l.Substring(l.IndexOf(": ") + 2)));
         }
 
         private void btnLongRead_Click(object sender, EventArgs e)

@@ -133,6 +133,18 @@ namespace Fennoria.Tests
             int unusedPort = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             Assert.Equal(ResultCode.tcp_not_connect, Run(lib => lib.Read(), port: unusedPort).Result);
+
+            // An endpoint that is missing or not ip:port: the connect fails and is logged.
+            foreach (string endPoint in new[] { null, "localhost-4848" })
+            {
+                var result = Run(lib =>
+                {
+                    new WriteReadSettings().WriteDocument(new SettingsModel { PortName = "COM1", BaudRate = SettingsModel.enBaudRate.TcpIp, EndPoint = endPoint });
+                    lib.Read();
+                });
+                Assert.Equal(ResultCode.tcp_not_connect, result.Result);
+                Assert.Contains(Log, l => l.StartsWith("tcp 3: "));
+            }
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using Fennoria.ElectricityV2.Entities.BaseModels;
 using Fennoria.ElectricityV2.Entities.Models.Settings;
 using Fennoria.ElectricityV2.Entities.Utils;
 using Fennoria.ElectricityV2.IECShortHandLib;
+using Fennoria.ElectricityV2.Resources.Language;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -16,6 +17,7 @@ namespace Fennoria.Tests
         [Fact]
         public void ParseObis_FillsDescriptionsGroupsAndDates()
         {
+            LanguageSource.Culture = new System.Globalization.CultureInfo("en");
             string readout = "\u00020.0.0(12345678)\r\n" +
                              "1.8.0(001234.567*kWh)\r\n" +
                              "1.6.0(0001.234*kW)(24-03-05,10:30)\r\n" +
@@ -28,9 +30,9 @@ namespace Fennoria.Tests
 
             var serial = rows.Single(r => r.ObisCode == "0.0.0");
             Assert.Equal("12345678", serial.ObisValue);
-            Assert.Equal("SERİ NUMARASI", serial.ObisDescription);
-            Assert.Equal("1.GENEL BİLGİLER".ToLocalize(), serial.GroupName);
-            Assert.Equal("2.ENERJİ BİLGİLERİ".ToLocalize(), rows.Single(r => r.ObisCode == "1.8.0").GroupName);
+            Assert.Equal("SERIAL NUMBER", serial.ObisDescription);
+            Assert.Equal("1.GENERAL INFORMATION", serial.GroupName);
+            Assert.Equal("2.ENERGY INFORMATION", rows.Single(r => r.ObisCode == "1.8.0").GroupName);
 
             var demand = rows.Single(r => r.ObisCode == "1.6.0");
             Assert.Equal("24-03-05,10:30", demand.StartDate);

@@ -88,12 +88,28 @@ namespace Fennoria.Tests
 
                 var rows = (List<BaseModel>)grid.DataSource;
                 var active = rows.Single(r => r.ObisCode == "1.8.0");
-                Assert.Equal("KUMULATIF AKTİF ENERJİ (IMPORT)", active.ObisDescription);
+                Assert.Equal("CUMULATIVE ACTIVE ENERGY (IMPORT)", active.ObisDescription);
                 Assert.Equal("2.ENERGY INFORMATION", active.GroupName);
                 Assert.Contains("OBIS Code", grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
                 Assert.Equal(new[] { "96.90.1" }, main.lstDstPeriods.Select(r => r.ObisCode));
                 Assert.Contains("001234.567", Ui.Get<TextBox>(main, "txtRawData").Text);
                 Assert.Contains("/FEN5STANDIN", Ui.Get<RichTextBox>(main, "txtLog").Text);
+            }
+        }
+
+        [Fact]
+        public void TypedCodesRead_FillsTheObisGrid()
+        {
+            using (var main = Ui.MainWindow(meter.Port))
+            {
+                Ui.Get<TextBox>(main, "txtCustomObis").Text = "1.8.0;0.9.1";
+                Ui.Call(main, "btnCustomObisRead_Click");
+                var grid = Ui.Get<RadGridView>(main, "gridObis");
+                Ui.WaitFor(() => grid.DataSource != null);
+                var rows = (List<BaseModel>)grid.DataSource;
+                Assert.Equal(new[] { "1.8.0", "0.9.1" }, rows.Select(r => r.ObisCode));
+                Assert.Equal(new[] { "001234.567*kWh", "12:30:00" }, rows.Select(r => r.ObisValue));
+                Assert.Equal(new[] { "CUMULATIVE ACTIVE ENERGY (IMPORT)", "METER TIME" }, rows.Select(r => r.ObisDescription));
             }
         }
 

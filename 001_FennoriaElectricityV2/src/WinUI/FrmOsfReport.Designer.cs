@@ -341,6 +341,7 @@ namespace Fennoria.ElectricityV2.WinUI
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(595, 418);
             this.Controls.Add(this.grupOfsReport);
+            this.KeyPreview = true;
             this.Name = "FrmOsfReport";
             // 
             // 
@@ -348,6 +349,7 @@ namespace Fennoria.ElectricityV2.WinUI
             this.RootElement.ApplyShapeToControl = true;
             this.Text = "FrmOsfReport";
             this.Load += new System.EventHandler(this.FrmOsfReport_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmProgram_KeyDown);
             this.grupOfsReport.ResumeLayout(false);
             this.grupOfsReport.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numTransformerRatio)).EndInit();

@@ -36,10 +36,13 @@ namespace Fennoria.ElectricityV2.Entities.Models.Settings
         public string UEVCBCode { get; set; }
         public string SettlementPeriod { get; set; }
 
+        /// <summary>null when EndPoint is missing or is not ip:port; the connect then fails and is reported.</summary>
         public IPEndPoint GetEndPoint()
         {
-            var parts = EndPoint.Split(':');
-            return new IPEndPoint(IPAddress.Parse(parts[0]), int.Parse(parts[1]));
+            var parts = (EndPoint ?? "").Split(':');
+            if (parts.Length < 2 || !IPAddress.TryParse(parts[0], out var ip) || !int.TryParse(parts[1], out var port) || port < IPEndPoint.MinPort || port > IPEndPoint.MaxPort)
+                return null;
+            return new IPEndPoint(ip, port);
         }
     }
 }
