@@ -67,7 +67,7 @@ namespace MeterStandIn
             for (int hour = 0; hour < 48; hour++)
             {
                 var values = new Dictionary<string, decimal> { { "1.8.0", 1000m + hour * 1.5m }, { "2.8.0", 10m + hour * 0.25m }, { "5.8.0", 50m + hour * 0.5m }, { "8.8.0", 5m + hour * 0.1m } };
-                LoadProfile[start.AddHours(hour)] = ObisParser.FormatLoadProfileRecord(start.AddHours(hour), values);
+                LoadProfile[start.AddHours(hour)] = formatLoadProfileRecord(start.AddHours(hour), values);
             }
 
             listener = new TcpListener(IPAddress.Loopback, port);
@@ -81,6 +81,16 @@ namespace MeterStandIn
                     new Thread(() => serve(client)) { IsBackground = true }.Start();
                 }
             }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// One load-profile record, a line: P.01(yy-MM-dd,HH:mm)(code)(value)(code)(value)…
+        /// with cumulative values.
+        /// </summary>
+        static string formatLoadProfileRecord(DateTime date, IEnumerable<KeyValuePair<string, decimal>> values)
+        {
+            return "P.01(" + date.ToString("yy-MM-dd,HH:mm", CultureInfo.InvariantCulture) + ")"
+                + string.Concat(values.Select(v => "(" + v.Key + ")(" + v.Value.ToString(CultureInfo.InvariantCulture) + ")")) + "\r\n";
         }
 
         /// <summary>One connection: sessions one after another until the client goes away.</summary>

@@ -56,13 +56,30 @@ namespace Telerik.WinControls.UI
     }
 
     /// <summary>A read-only grid; its columns come from the bound type's browsable properties
-    /// under their display names.</summary>
+    /// under their display names. A right click on a column header opens its menu, Hide and Best
+    /// Fit, with texts from the current localization provider.</summary>
     public class RadGridView : DataGridView
     {
+        ContextMenuStrip headerMenu;
+
         public RadGridView()
         {
             ReadOnly = true;
             AllowUserToAddRows = false;
+        }
+
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnColumnHeaderMouseClick(e);
+            if (e.Button != MouseButtons.Right || e.ColumnIndex < 0)
+                return;
+            var provider = Localization.RadGridLocalizationProvider.CurrentProvider;
+            int column = e.ColumnIndex;
+            headerMenu?.Dispose();
+            headerMenu = new ContextMenuStrip();
+            headerMenu.Items.Add(provider.GetLocalizedString(Localization.RadGridStringId.HideMenuItem), null, (s, a) => Columns[column].Visible = false);
+            headerMenu.Items.Add(provider.GetLocalizedString(Localization.RadGridStringId.BestFitMenuItem), null, (s, a) => AutoResizeColumn(column, DataGridViewAutoSizeColumnMode.AllCells));
+            headerMenu.Show(this, PointToClient(Cursor.Position));
         }
     }
 

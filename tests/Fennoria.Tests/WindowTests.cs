@@ -146,15 +146,30 @@ namespace Fennoria.Tests
         }
 
         [Fact]
-        public void GridLocalization_AnswersThroughTheCurrentProvider()
+        public void GridHeaderMenu_ShowsTheProgramsTextsAndHidesOrFitsTheColumn()
         {
             using (var main = Ui.MainWindow(meter.Port))
             {
-                var provider = Telerik.WinControls.UI.Localization.RadGridLocalizationProvider.CurrentProvider;
-                Assert.Equal("Greater Than", provider.GetLocalizedString(Telerik.WinControls.UI.Localization.RadGridStringId.FilterOperatorGreaterThan));
-                Assert.Equal("Column Chooser", provider.GetLocalizedString(Telerik.WinControls.UI.Localization.RadGridStringId.ColumnChooserFormCaption));
+                main.InvokeObisGrid(new List<BaseModel> { new BaseModel("0.0.0", "12345678") });
+                var grid = Ui.Get<RadGridView>(main, "gridObis");
+                var column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible);
+                Func<ContextMenuStrip> rightClick = () =>
+                {
+                    typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(column.Index, -1, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)) });
+                    return Ui.Get<ContextMenuStrip>(grid, "headerMenu");
+                };
+
+                var menu = rightClick();
+                Assert.Equal(new[] { "Hide Column", "Best Fit" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
+                column.Width = column.MinimumWidth;
+                menu.Items[1].PerformClick();
+                Assert.True(column.Width > column.MinimumWidth);
+                menu.Items[0].PerformClick();
+                Assert.False(column.Visible);
+
                 main.CurrentLanguage = FrmMain.enLanguage.Turkish;
-                Assert.Equal("Büyüktür", provider.GetLocalizedString(Telerik.WinControls.UI.Localization.RadGridStringId.FilterOperatorGreaterThan));
+                Assert.Equal("Sütunu Gizle", rightClick().Items[0].Text);
             }
         }
 

@@ -25,16 +25,6 @@ namespace Fennoria.ElectricityV2.Entities.Utils
         const string loadProfileDateFormat = "yy-MM-dd,HH:mm";
 
         /// <summary>
-        /// One load-profile record, a line: P.01(yy-MM-dd,HH:mm)(code)(value)(code)(value)…
-        /// with cumulative values.
-        /// </summary>
-        public static string FormatLoadProfileRecord(DateTime date, IEnumerable<KeyValuePair<string, decimal>> values)
-        {
-            return "P.01(" + date.ToString(loadProfileDateFormat, CultureInfo.InvariantCulture) + ")"
-                + string.Concat(values.Select(v => "(" + v.Key + ")(" + v.Value.ToString(CultureInfo.InvariantCulture) + ")")) + "\r\n";
-        }
-
-        /// <summary>
         /// Load-profile records into rows; each "_diff" column is the difference to the previous
         /// record. Lines that are not records are passed over.
         /// </summary>
