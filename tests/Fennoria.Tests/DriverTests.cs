@@ -15,12 +15,6 @@ namespace Fennoria.Tests
     {
         static readonly MeterStandIn.Meter meter = new MeterStandIn.Meter(0);
 
-        static string Frame(string command, string data)
-        {
-            string checkedPart = command + "\x02" + data + "\x03";
-            return "\x01" + checkedPart + (char)Utils.CalculateBCC(checkedPart);
-        }
-
         internal static void PointSettingsAt(int port, SettingsModel.enBaudRate baudRate = SettingsModel.enBaudRate.TcpIp)
         {
             new WriteReadSettings().WriteDocument(new SettingsModel { PortName = "COM1", BaudRate = baudRate, EndPoint = "127.0.0.1:" + port, LongReadConfiguration = "7" });
@@ -86,7 +80,7 @@ namespace Fennoria.Tests
         [Fact]
         public void Write_ThenRead_ShowsTheNewValue()
         {
-            var written = Run(lib => lib.Write(new List<string> { Frame("P1", "(" + meter.Password + ")"), Frame("W2", "96.61(11112222)") }));
+            var written = Run(lib => lib.Write(new List<string> { Serial.frame("P1", "(" + meter.Password + ")"), Serial.frame("W2", "96.61(11112222)") }));
             Assert.Equal(ResultCode.read_success, written.Result);
             Assert.Contains("\x01" + "B0\x03q", Log);
 
@@ -97,10 +91,10 @@ namespace Fennoria.Tests
         [Fact]
         public void WrongPassword_FailsAndWritesNothing()
         {
-            var result = Run(lib => lib.ReadWithPassword(new List<string> { Frame("P1", "(wrong)"), Frame("R2", "96.50()") }));
+            var result = Run(lib => lib.ReadWithPassword(new List<string> { Serial.frame("P1", "(wrong)"), Serial.frame("R2", "96.50()") }));
             Assert.Equal(ResultCode.read_failed, result.Result);
 
-            Assert.Equal(ResultCode.read_failed, Run(lib => lib.Write(new List<string> { Frame("P1", "(wrong)"), Frame("W2", "96.99(99999999)") })).Result);
+            Assert.Equal(ResultCode.read_failed, Run(lib => lib.Write(new List<string> { Serial.frame("P1", "(wrong)"), Serial.frame("W2", "96.99(99999999)") })).Result);
             Assert.False(meter.Registers.ContainsKey("96.99"));
         }
 
