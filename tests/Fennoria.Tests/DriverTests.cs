@@ -139,6 +139,15 @@ namespace Fennoria.Tests
                 Assert.Equal(ResultCode.tcp_not_connect, result.Result);
                 Assert.Contains(Log, l => l.StartsWith("tcp 3: "));
             }
+
+            // A read whose task fails, here on a log with no handler, still ends with a result.
+            PointSettingsAt(meter.Port);
+            var unlogged = new IEC62056ReadLib("COM1", 30000);
+            var failed = new BlockingCollection<ReadResult>();
+            unlogged.OnReadResult += e => { if (e.Result.Result != ResultCode.starting_communication) failed.Add(e.Result); };
+            unlogged.Read();
+            Assert.True(failed.TryTake(out ReadResult error, 10000), "no result");
+            Assert.Equal(ResultCode.comport_error, error.Result);
         }
 
         [Fact]
@@ -154,6 +163,15 @@ namespace Fennoria.Tests
             Assert.Equal("comport kullanılamıyor", results.Last().Message);
 
             lib.RelayTest("12345678");
+            Assert.Equal(ResultCode.comport_error, results.Last().Result);
+
+            // The one-argument constructor makes the serial helper too.
+            var single = new IEC62056ReadLib("COM1");
+            single.OnEventLog += e => { };
+            single.OnReadResult += e => results.Add(e.Result);
+            single.Read();
+            Assert.Equal("comport kullanılamıyor", results.Last().Message);
+            single.RelayTest("12345678");
             Assert.Equal(ResultCode.comport_error, results.Last().Result);
         }
     }

@@ -64,14 +64,15 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
         public IEC62056ReadLib(string c)
         {
             comport = c;
+            s = new Serial(this);
         }
 
         public IEC62056ReadLib(string c, string s, int t)
         {
             comport = c;
             SerialNumber = s;
-            // Timeouts under 5000 ms are rejected; this constructor leaves s unset, so a serial
-            // read made with it fails on s.
+            this.s = new Serial(this);
+            // Timeouts under 5000 ms are rejected.
             if (t < 5000)
                 throw new ArgumentOutOfRangeException("Zaman aşımı değeri, 5000ms'den (5sn) küçük olamaz", new Exception("Argüman hatalı"));
             timeout = t;
@@ -80,8 +81,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
         public IEC62056ReadLib(string c, int t)
         {
             comport = c;
-            // Only this constructor creates the Serial helper that serial_read, relay_execute and
-            // the TCP result code read from.
+            // The Serial helper that serial_read, relay_execute and the TCP result code read from.
             s = new Serial(this);
             if (t < 5000)
                 throw new ArgumentOutOfRangeException("Zaman aşımı değeri, 5000ms'den (5sn) küçük olamaz", new Exception("Argüman hatalı"));
@@ -334,20 +334,21 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                 UpdateStatus(new ReadResult(ReadResult.ResultCode.starting_communication, "tcp init success"));
                 try
                 {
-                    // Exceptions inside this task are not caught by the surrounding try, which
-                    // only sees errors from starting it.
+                    // Exceptions inside this task are reported by its continuation; the surrounding
+                    // try sees errors from starting it.
                     Task.Run(() =>
                     {
                         // A fresh event per job keeps a signal from an earlier job from ending
                         // this wait early.
                         waitOne_1 = new AutoResetEvent(false);
+                        int wait = timeout;
                         switch (readMode)
                         {
                             case ProgMode.load_profile_read:
                                 tcp.read_edebali_lp(SerialNumber, ObisCodes);
-                                // Load profile and package reads wait with no time limit; the
-                                // timeout field stays -1 for later jobs on this object too.
-                                timeout = -1;
+                                // Load profile and package reads wait with no time limit; later
+                                // jobs on this object wait the set timeout.
+                                wait = -1;
                                 break;
                             case ProgMode.relay_operation:
                                 break;
@@ -358,7 +359,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                                 tcp.read_edebali(SerialNumber, ObisCodes, readMode);
                                 break;
                             case ProgMode.package_read:
-                                timeout = -1;
+                                wait = -1;
                                 tcp.read_edebali(SerialNumber, ReadConfiguration, readMode);
                                 break;
                             case ProgMode.password_w2:
@@ -374,9 +375,9 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                                 break;
                         }
 
-                        if (timeout >= 0)
+                        if (wait >= 0)
                         {
-                            waitOne_1.WaitOne(timeout);
+                            waitOne_1.WaitOne(wait);
                         }
                         else
                             waitOne_1.WaitOne();
@@ -409,7 +410,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                             ReadResult readRes = new ReadResult(ReadResult.ResultCode.read_failed, "okuma başarısız oldu" + Environment.NewLine, md);
                             UpdateStatus(readRes);
                         }
-                    });
+                    }).ContinueWith(t => UpdateStatus(new ReadResult(ReadResult.ResultCode.comport_error, "okuma başarısız oldu. " + Environment.NewLine + t.Exception.InnerException.Message)), TaskContinuationOptions.OnlyOnFaulted);
                 }
                 catch (Exception ex)
                 {
@@ -433,11 +434,12 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                     try
                     {
                         waitOne_1 = new AutoResetEvent(false);
+                        int wait = timeout;
                         switch (readMode)
                         {
                             case ProgMode.load_profile_read:
                                 s.read_edebali_lp(SerialNumber, ObisCodes);
-                                timeout = -1;
+                                wait = -1;
                                 break;
                             case ProgMode.relay_operation:
                                 break;
@@ -448,7 +450,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                                 s.read_edebali(SerialNumber, ObisCodes, readMode);
                                 break;
                             case ProgMode.package_read:
-                                timeout = -1;
+                                wait = -1;
                                 s.read_edebali(SerialNumber, ReadConfiguration, readMode);
                                 break;
                             case ProgMode.password_w2:
@@ -464,9 +466,9 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                                 break;
                         }
 
-                        if (timeout >= 0)
+                        if (wait >= 0)
                         {
-                            waitOne_1.WaitOne(timeout);
+                            waitOne_1.WaitOne(wait);
                         }
                         else
                             waitOne_1.WaitOne();
@@ -552,6 +554,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                 {
                     try
                     {
+                        waitOne_1 = new AutoResetEvent(false);
                         s.relay_test(SerialNumber, RelayObisCode);
                         // The relay wait is capped at 12 seconds even when the set timeout is
                         // longer.

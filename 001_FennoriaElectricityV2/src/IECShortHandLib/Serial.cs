@@ -42,7 +42,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
             this.lib = lib;
         }
 
-        int constantBaudRate => lib.settingsModel.ConstantBaudrate == true && lib.settingsModel.BaudRate > SettingsModel.enBaudRate.None ? (int)lib.settingsModel.BaudRate : 0;
+        int constantBaudRate => lib.settingsModel?.ConstantBaudrate == true && lib.settingsModel.BaudRate > SettingsModel.enBaudRate.None ? (int)lib.settingsModel.BaudRate : 0;
 
         /// <summary>
         /// Opens the port at 300 baud 7E1 for the sign-on, or at the chosen rate when it is kept
