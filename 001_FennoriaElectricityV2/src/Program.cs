@@ -112,7 +112,7 @@ namespace Fennoria.ElectricityV2
                 case Telerik.WinControls.UI.Localization.RadGridStringId.FilterOperatorIsContainedIn:
                     return "strIsContainedIn".ToLocalize();
                 case Telerik.WinControls.UI.Localization.RadGridStringId.FilterOperatorNotIsContainedIn:
-                    return "strIsContainedIn".ToLocalize();
+                    return "strNotIsContainedIn".ToLocalize();
                 case Telerik.WinControls.UI.Localization.RadGridStringId.FilterOperatorCustom:
                     return "strCustom".ToLocalize();
 

@@ -90,10 +90,13 @@ namespace Fennoria.Tests
             WithProgramWindow((main, program) =>
             {
                 meter.Registers["96.60"] = "12344321";
+                meter.Registers["96.53"] = "07001800230000001234567812345678";
                 Ui.Call(program, "btnReadTariff_Click");
                 Ui.WaitFor(() => Control<TextBox>(program, "txtSliceWD").Text == "12344321");
                 Assert.Equal("0600170022000000", Control<TextBox>(program, "txtHourWD1").Text);
                 Assert.Equal("0000000000000000", Control<TextBox>(program, "txtHourWD2").Text);
+                Assert.Equal("0700180023000000", Control<TextBox>(program, "txtHourHOL1").Text);
+                Assert.Equal("1234567812345678", Control<TextBox>(program, "txtHourHOL2").Text);
             });
         }
 
@@ -123,10 +126,12 @@ namespace Fennoria.Tests
         {
             WithProgramWindow((main, program) =>
             {
-                Check(program, "chkboxlpPeriod1");
+                Check(program, "chkboxlpPeriod1", "chkboxlpPeriod2");
                 Control<NumericUpDown>(program, "Load_Profile_1_Period_numericUpDown").Value = 30;
+                Control<NumericUpDown>(program, "Load_Profile_2_Period_numericUpDown").Value = 45;
                 Run(main, program, "btnSetLpPeriod_Click");
                 Assert.Equal("30*min", meter.Registers["0.8.4"]);
+                Assert.Equal("45*min", meter.Registers["0.8.5"]);
 
                 Check(program, "chkboxdemandPeriod1", "Galvovio_Demand_Reset_checkBox");
                 Control<NumericUpDown>(program, "demand_Period_numericUpDown").Value = 60;

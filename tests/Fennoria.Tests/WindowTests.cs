@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
+using Telerik.WinControls.UI.Localization;
 using Xunit;
 
 namespace Fennoria.Tests
@@ -170,6 +171,10 @@ namespace Fennoria.Tests
 
                 main.CurrentLanguage = FrmMain.enLanguage.Turkish;
                 Assert.Equal("Sütunu Gizle", rightClick().Items[0].Text);
+
+                // The negated filter operator has its own text.
+                var provider = RadGridLocalizationProvider.CurrentProvider;
+                Assert.NotEqual(provider.GetLocalizedString(RadGridStringId.FilterOperatorIsContainedIn), provider.GetLocalizedString(RadGridStringId.FilterOperatorNotIsContainedIn));
             }
         }
 
@@ -181,6 +186,9 @@ namespace Fennoria.Tests
             {
                 dialog.Show();
                 var baudRates = Ui.Get<RadDropDownList>(dialog, "cmbBaudRate");
+                Assert.Equal(SettingsModel.enBaudRate.TcpIp, (SettingsModel.enBaudRate)baudRates.SelectedItem.Value);
+                // Opening the port list rescans the ports and keeps the chosen baud rate.
+                Ui.Call(dialog, "cmbPortNames_Click");
                 Assert.Equal(SettingsModel.enBaudRate.TcpIp, (SettingsModel.enBaudRate)baudRates.SelectedItem.Value);
                 var endpoint = Ui.Get<TextBox>(dialog, "txtIpPort");
 
@@ -208,33 +216,49 @@ namespace Fennoria.Tests
         public void Export_WritesHourlyDifferencesScaledByTheTransformerRatio()
         {
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "osf-test-" + Guid.NewGuid().ToString("N") + ".xls");
+            string normalizedPath = path.Replace(".xls", "-normalized.xls");
+            // The first reading of the following month.
+            meter.LoadProfile[new DateTime(2024, 3, 1)] = "P.01(24-03-01,00:00)(1.8.0)(1100)(2.8.0)(30)(5.8.0)(80)(8.8.0)(10)\r\n";
             using (var main = Ui.MainWindow(meter.Port))
             {
                 Ui.Call(main, "btnReadLoadProfile_Click");
                 Ui.WaitFor(() => main.GetActiveLoadProfileData().Count > 0);
-                using (var report = new FrmOsfReport(main))
-                {
-                    report.Show();
-                    Ui.Get<ComboBox>(report, "cmbMonth").SelectedItem = "02";
-                    Ui.Get<ComboBox>(report, "cmbYear").SelectedItem = "2024";
-                    Ui.Get<NumericUpDown>(report, "numTransformerRatio").Value = 2;
-                    Ui.Get<TextBox>(report, "txtMID").Text = "MID-1";
-                    Ui.AnsweringDialogs(() => Ui.Call(report, "btnOsf_Click"), path);
-                }
+                foreach (bool neighbouringMonths in new[] { false, true })
+                    using (var report = new FrmOsfReport(main))
+                    {
+                        report.Show();
+                        Ui.Get<ComboBox>(report, "cmbMonth").SelectedItem = "02";
+                        Ui.Get<ComboBox>(report, "cmbYear").SelectedItem = "2024";
+                        Ui.Get<NumericUpDown>(report, "numTransformerRatio").Value = 2;
+                        Ui.Get<TextBox>(report, "txtMID").Text = "MID-1";
+                        Ui.Get<CheckBox>(report, "chkPrevNextMonthCalculate").Checked = neighbouringMonths;
+                        Ui.Get<CheckBox>(report, "chkNormalize").Checked = neighbouringMonths;
+                        Ui.AnsweringDialogs(() => Ui.Call(report, "btnOsf_Click"), neighbouringMonths ? normalizedPath : path);
+                    }
             }
 
             using (var package = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(path)))
             {
                 var sheet = package.Workbook.Worksheets[1];
                 Assert.Equal("MID-1", sheet.Cells[7, 4].Value);
-                // Day 1, hour 0: the first reading is its own cumulative value; hour 1: the difference.
-                Assert.Equal(2000m, Convert.ToDecimal(sheet.Cells[24, 3].Value));
+                // Day 1, hour 0 has no earlier reading to take a difference from; hour 1: the difference.
+                Assert.Null(sheet.Cells[24, 3].Value);
                 Assert.Equal(3m, Convert.ToDecimal(sheet.Cells[26, 3].Value));
                 Assert.Equal(0.5m, Convert.ToDecimal(sheet.Cells[25, 3].Value));
                 // Day 2, hour 23.
                 Assert.Equal(3m, Convert.ToDecimal(sheet.Cells[24 + 46, 4].Value));
             }
+            // Normalized, with the neighbouring months: the month's last hour runs to the following
+            // month's first reading, (1100 - 1070.5) * 2.
+            using (var package = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(normalizedPath)))
+            {
+                var sheet = package.Workbook.Worksheets[1];
+                Assert.Null(sheet.Cells[24, 3].Value);
+                Assert.Equal(3m, Convert.ToDecimal(sheet.Cells[26, 3].Value));
+                Assert.Equal(59m, Convert.ToDecimal(sheet.Cells[24 + 46, 4].Value));
+            }
             System.IO.File.Delete(path);
+            System.IO.File.Delete(normalizedPath);
         }
 
         [Fact]
@@ -254,6 +278,10 @@ namespace Fennoria.Tests
                 Assert.Equal(120m, sheet.Cells[24, 6].Value);
                 Assert.Equal(130m, sheet.Cells[26, 6].Value);
                 Assert.Null(sheet.Cells[28, 6].Value);
+
+                // No reading with positive energy: nothing to fill.
+                FrmOsfReport.Normalize(new List<LP1Model> { new LP1Model { date = new DateTime(2024, 2, 5), active_energy = 0 } }, sheet);
+                Assert.Null(sheet.Cells[24, 7].Value);
             }
         }
     }

@@ -177,14 +177,16 @@ namespace Fennoria.ElectricityV2.WinUI
         /// <summary>
         /// Opening the port list rescans the ports. Both lists are cleared because
         /// FillDropDownLists adds to both, so skipping a clear would duplicate entries. Any earlier
-        /// port choice is lost.
+        /// port choice is lost; the baud rate list is rebuilt in the same order, so the chosen
+        /// baud rate is selected again by its index.
         /// </summary>
         private void cmbPortNames_Click(object sender, EventArgs e)
         {
+            int baudRateIndex = cmbBaudRate.SelectedIndex;
             cmbBaudRate.Items.Clear();
             cmbPortNames.Items.Clear();
             FillDropDownLists();
-            cmbBaudRate.SelectedIndex = 0;
+            cmbBaudRate.SelectedIndex = baudRateIndex;
         }
 
         private void clearBtn_Click(object sender, EventArgs e)

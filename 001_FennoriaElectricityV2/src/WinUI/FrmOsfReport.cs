@@ -95,8 +95,10 @@ namespace Fennoria.ElectricityV2.WinUI
                 int hour = 0;
                 int day = 0;
 
-                decimal eskiAktifEnerji = default(decimal);
-                decimal eskiAktifEnerjiD = default(decimal);
+                // No baseline until a reading is taken, so an hour without an earlier reading gets
+                // no difference.
+                decimal? eskiAktifEnerji = null;
+                decimal? eskiAktifEnerjiD = null;
                 List<LP1Model> girilecekVeriListesi = new List<LP1Model>();
                 // The template is read from the Reports folder next to the executable.
                 // ExcelPackage opens it for reading only, and the output is written through
@@ -166,27 +168,26 @@ namespace Fennoria.ElectricityV2.WinUI
                         // Readings are cumulative. The raw value of this hour becomes the baseline
                         // for the next one, so the cells hold hourly differences scaled by the
                         // transformer ratio. Without a previous-month baseline, the first hour is
-                        // its own full cumulative value.
+                        // left empty.
                         eskiAktifEnerji = item.active_energy ?? default(decimal);
                         eskiAktifEnerjiD = item.active_energy_export ?? default(decimal);
 
                         if (chkPrevNextMonthCalculate.CheckState == CheckState.Checked)
                         {
-                            // The first grouped reading of the following month replaces the
-                            // difference just added. December wraps to January of the next year.
-                            // This runs on every item, not only the last one.
+                            // On the month's last reading, the first grouped reading of the
+                            // following month replaces the difference just added. December wraps
+                            // to January of the next year.
                             LP1Model oldVal = liste.Where(x => x.date.Month == (selectedMonth == 12 ? 1 : selectedMonth + 1) && x.date.Year == (selectedMonth == 12 ? selectedYear + 1 : selectedYear))
                                     .GroupBy(g => new { g.date.Day, g.date.Hour })
                                     .Select(g => new LP1Model
                                     { date = g.Max(x => x.date), active_energy = g.Max(x => x.active_energy), active_energy_export = g.Max(x => x.active_energy_export) })
                                     .FirstOrDefault();
-                            if (oldVal != null)
+                            if (oldVal != null && item == liste2.LastOrDefault())
                             {
-                                // The difference is taken against the last element of the full
-                                // unfiltered list, not against this month's last reading. It is
-                                // also not multiplied by the transformer ratio.
-                                girilecekVeriListesi.LastOrDefault().active_energy = oldVal.active_energy - liste.LastOrDefault().active_energy;
-                                girilecekVeriListesi.LastOrDefault().active_energy_export = oldVal.active_energy_export - liste.LastOrDefault().active_energy_export;
+                                // The difference is taken against this month's last reading and
+                                // multiplied by the transformer ratio.
+                                girilecekVeriListesi.LastOrDefault().active_energy = (oldVal.active_energy - liste2.LastOrDefault().active_energy) * numTransformerRatio.Value;
+                                girilecekVeriListesi.LastOrDefault().active_energy_export = (oldVal.active_energy_export - liste2.LastOrDefault().active_energy_export) * numTransformerRatio.Value;
                             }
                         }
                         if (chkNormalize.Checked)
@@ -224,8 +225,8 @@ namespace Fennoria.ElectricityV2.WinUI
         /// <summary>
         /// Normalize fills the sheet by stepping linearly between consecutive positive readings,
         /// ordered by day and then hour. The final OrderBy by day replaces the earlier hour
-        /// ordering, so within one day the input order is kept. An empty or all-zero list makes
-        /// Count - 1 equal -1, and ElementAt then throws.
+        /// ordering, so within one day the input order is kept. A list with no positive reading
+        /// fills nothing.
         /// </summary>
         public static void Normalize(List<LP1Model> lst, ExcelWorksheet sayfa)
         {
@@ -236,7 +237,7 @@ namespace Fennoria.ElectricityV2.WinUI
             int CellBaseRow = 2;
             int CellBaseColumn = 24;
             List<LP1Model> saatlikKum = lst.Where(x => x.active_energy > 0).OrderBy(x => x.date.Hour).OrderBy(x => x.date.Day).ToList();
-            LP1Model son = saatlikKum.ElementAt(saatlikKum.Count - 1);
+            LP1Model son = saatlikKum.LastOrDefault();
             foreach (LP1Model item in saatlikKum)
             {
                 if (cnt + 1 == saatlikKum.Count)

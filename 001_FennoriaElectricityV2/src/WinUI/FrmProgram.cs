@@ -532,10 +532,7 @@ namespace Fennoria.ElectricityV2.WinUI
                             else
                             {
                                 txtHourHOL1.Text = value.Substring(0, 16);
-                                // For the holiday register, the second part starts at index 17,
-                                // which skips one separator character. The other day types start
-                                // at index 16.
-                                txtHourHOL2.Text = value.Substring(17);
+                                txtHourHOL2.Text = value.Substring(16);
                             }
                             break;
                         case "96.60":
@@ -566,19 +563,19 @@ namespace Fennoria.ElectricityV2.WinUI
                     }
                 }
             }
-            else if (e.Result != null & e.Result.enTestStepType == TestStepType.relay_execution)
+            else if (e.Result != null && e.Result.enTestStepType == TestStepType.relay_execution)
             {
                 if (e.Result.Result == ResultCode.read_success)
                 {
                 }
             }
-            else if (e.Result.Result == ResultCode.comport_error)
+            else if (e.Result?.Result == ResultCode.comport_error)
             {
                 lblStatus.Text = "strComportError".ToLocalize();
             }
             // The buttons stay disabled while communication is starting and are re-enabled on any
             // other result, only when CheckLicense found a licence.
-            set_buttons_state(licenseExists && e.Result.Result != ResultCode.starting_communication);
+            set_buttons_state(licenseExists && e.Result?.Result != ResultCode.starting_communication);
         }
 
         private void btnSetTime_Click(object sender, EventArgs e)
@@ -1014,9 +1011,12 @@ namespace Fennoria.ElectricityV2.WinUI
 
             if (chkboxlpPeriod1.CheckState == CheckState.Checked)
             {
-                // The period is written with a "*min" unit, for example "(15*min)". Only profile 1
-                // is sent; checking profile 2 alone produces no frame.
+                // The period is written with a "*min" unit, for example "(15*min)".
                 messageObisData.Add(string.Format("{0}W2{1}{2}({3}*min){4}[bcc]", '\x1', '\x2', "0.8.4", Load_Profile_1_Period_numericUpDown.Value.ToString(), '\x3'));
+            }
+            if (chkboxlpPeriod2.CheckState == CheckState.Checked)
+            {
+                messageObisData.Add(string.Format("{0}W2{1}{2}({3}*min){4}[bcc]", '\x1', '\x2', "0.8.5", Load_Profile_2_Period_numericUpDown.Value.ToString(), '\x3'));
             }
 
             for (int i = 0; i < messageObisData.Count; i++)
