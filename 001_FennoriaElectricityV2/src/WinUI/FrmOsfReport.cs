@@ -172,7 +172,7 @@ namespace Fennoria.ElectricityV2.WinUI
                         eskiAktifEnerji = item.active_energy ?? default(decimal);
                         eskiAktifEnerjiD = item.active_energy_export ?? default(decimal);
 
-                        if (chkPrevNextMonthCalculate.CheckState == CheckState.Checked)
+                        if (chkPrevNextMonthCalculate.CheckState == CheckState.Checked && item == liste2.LastOrDefault())
                         {
                             // On the month's last reading, the first grouped reading of the
                             // following month replaces the difference just added. December wraps
@@ -182,12 +182,12 @@ namespace Fennoria.ElectricityV2.WinUI
                                     .Select(g => new LP1Model
                                     { date = g.Max(x => x.date), active_energy = g.Max(x => x.active_energy), active_energy_export = g.Max(x => x.active_energy_export) })
                                     .FirstOrDefault();
-                            if (oldVal != null && item == liste2.LastOrDefault())
+                            if (oldVal != null)
                             {
-                                // The difference is taken against this month's last reading and
-                                // multiplied by the transformer ratio.
-                                girilecekVeriListesi.LastOrDefault().active_energy = (oldVal.active_energy - liste2.LastOrDefault().active_energy) * numTransformerRatio.Value;
-                                girilecekVeriListesi.LastOrDefault().active_energy_export = (oldVal.active_energy_export - liste2.LastOrDefault().active_energy_export) * numTransformerRatio.Value;
+                                // The difference is taken against this month's last reading, the
+                                // item, and multiplied by the transformer ratio.
+                                girilecekVeriListesi.LastOrDefault().active_energy = (oldVal.active_energy - item.active_energy) * numTransformerRatio.Value;
+                                girilecekVeriListesi.LastOrDefault().active_energy_export = (oldVal.active_energy_export - item.active_energy_export) * numTransformerRatio.Value;
                             }
                         }
                         if (chkNormalize.Checked)
