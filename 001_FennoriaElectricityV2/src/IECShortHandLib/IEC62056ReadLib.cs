@@ -29,7 +29,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
         public event StatusUpdateHandler OnReadResult;
         public event StatusUpdateHandler OnPackageReadResult;
 
-        internal Serial s;
+        internal Serial meter;
         private TcpClient tcp;
 
         #region properties
@@ -52,7 +52,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
 
         public Serial PackageReadResult { get; set; }
 
-        internal AutoResetEvent waitOne_1 { get; set; } = new AutoResetEvent(false);
+        internal AutoResetEvent sessionEnded { get; set; } = new AutoResetEvent(false);
 
         int timeout = 30000;
 
@@ -64,14 +64,14 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
         public IEC62056ReadLib(string c)
         {
             comport = c;
-            s = new Serial(this);
+            meter = new Serial(this);
         }
 
         public IEC62056ReadLib(string c, string s, int t)
         {
             comport = c;
             SerialNumber = s;
-            this.s = new Serial(this);
+            meter = new Serial(this);
             // Timeouts under 5000 ms are rejected.
             if (t < 5000)
                 throw new ArgumentOutOfRangeException("Zaman aşımı değeri, 5000ms'den (5sn) küçük olamaz", new Exception("Argüman hatalı"));
@@ -82,7 +82,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
         {
             comport = c;
             // The Serial helper that serial_read, relay_execute and the TCP result code read from.
-            s = new Serial(this);
+            meter = new Serial(this);
             if (t < 5000)
                 throw new ArgumentOutOfRangeException("Zaman aşımı değeri, 5000ms'den (5sn) küçük olamaz", new Exception("Argüman hatalı"));
             timeout = t;
@@ -304,8 +304,6 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
             var spr = new Entities.Utils.SettingParser();
             this.settingsModel = spr.ParseSetting(json);
 
-            var comInit = false;
-
             MeterQuery = settingsModel.MeterQuery;
 
             if (settingsModel.BaudRate == SettingsModel.enBaudRate.TcpIp)
@@ -320,7 +318,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                 return;
             }
 
-            comInit = s.SerialPort_Init(comport);
+            var comInit = meter.SerialPort_Init(comport);
 
             UpdateStatus(new ReadResult(ReadResult.ResultCode.starting_communication, "comm init success"));
 
@@ -340,7 +338,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                     {
                         // A fresh event per job keeps a signal from an earlier job from ending
                         // this wait early.
-                        waitOne_1 = new AutoResetEvent(false);
+                        sessionEnded = new AutoResetEvent(false);
                         int wait = timeout;
                         switch (readMode)
                         {
@@ -377,30 +375,30 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
 
                         if (wait >= 0)
                         {
-                            waitOne_1.WaitOne(wait);
+                            sessionEnded.WaitOne(wait);
                         }
                         else
-                            waitOne_1.WaitOne();
+                            sessionEnded.WaitOne();
 
                         var md = new ReadResult.MeterData();
                         // Results are read from the Serial helper even on the TCP path, so the TCP
                         // client must have written into it.
-                        md.SerialNumber = s.controlSerialNumber;
-                        md.TotalConsumptionActive = s.controlT;
-                        md.TotalConsumptionCapacitive = s.controlCapacitive;
-                        md.TotalConsumptionInductive = s.controlInductive;
-                        md.PackageRawData = s.packageRawData;
-                        md.LoadProfileRawData = s.loadProfileRawData;
-                        if (s.CustomObisReads != null && s.CustomObisReads.Count > 0)
+                        md.SerialNumber = meter.controlSerialNumber;
+                        md.TotalConsumptionActive = meter.controlT;
+                        md.TotalConsumptionCapacitive = meter.controlCapacitive;
+                        md.TotalConsumptionInductive = meter.controlInductive;
+                        md.PackageRawData = meter.packageRawData;
+                        md.LoadProfileRawData = meter.loadProfileRawData;
+                        if (meter.CustomObisReads != null && meter.CustomObisReads.Count > 0)
                         {
-                            foreach (var item in s.CustomObisReads)
+                            foreach (var item in meter.CustomObisReads)
                             {
                                 md.ControlObisData += item.controlObisCode + ": " + item.controlObisValue + Environment.NewLine;
                             }
                         }
                         // mop_status decides success; a wait that timed out still reports the data
                         // gathered so far.
-                        if (s.mop_status)
+                        if (meter.mop_status)
                         {
                             ReadResult readRes = new ReadResult(ReadResult.ResultCode.read_success, "okuma başarıyla tamamlandı", md);
                             UpdateStatus(readRes);
@@ -433,32 +431,32 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                 {
                     try
                     {
-                        waitOne_1 = new AutoResetEvent(false);
+                        sessionEnded = new AutoResetEvent(false);
                         int wait = timeout;
                         switch (readMode)
                         {
                             case ProgMode.load_profile_read:
-                                s.read_edebali_lp(SerialNumber, ObisCodes);
+                                meter.read_edebali_lp(SerialNumber, ObisCodes);
                                 wait = -1;
                                 break;
                             case ProgMode.relay_operation:
                                 break;
                             case ProgMode.billing_obis_codes_read:
-                                s.read_edebali(SerialNumber, readMode);
+                                meter.read_edebali(SerialNumber, readMode);
                                 break;
                             case ProgMode.defined_obis_codes_read:
-                                s.read_edebali(SerialNumber, ObisCodes, readMode);
+                                meter.read_edebali(SerialNumber, ObisCodes, readMode);
                                 break;
                             case ProgMode.package_read:
                                 wait = -1;
-                                s.read_edebali(SerialNumber, ReadConfiguration, readMode);
+                                meter.read_edebali(SerialNumber, ReadConfiguration, readMode);
                                 break;
                             case ProgMode.password_w2:
                             case ProgMode.password_e2:
-                                s.write(SerialNumber, ObisCodes);
+                                meter.write(SerialNumber, ObisCodes);
                                 break;
                             case ProgMode.password_r2:
-                                s.read_with_password(SerialNumber, ObisCodes);
+                                meter.read_with_password(SerialNumber, ObisCodes);
                                 break;
                             case ProgMode.manupassword_e2:
                                 break;
@@ -468,29 +466,29 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
 
                         if (wait >= 0)
                         {
-                            waitOne_1.WaitOne(wait);
+                            sessionEnded.WaitOne(wait);
                         }
                         else
-                            waitOne_1.WaitOne();
+                            sessionEnded.WaitOne();
 
                         var md = new ReadResult.MeterData();
-                        md.SerialNumber = s.controlSerialNumber;
-                        md.TotalConsumptionActive = s.controlT;
-                        md.TotalConsumptionCapacitive = s.controlCapacitive;
-                        md.TotalConsumptionInductive = s.controlInductive;
-                        md.PackageRawData = s.packageRawData;
-                        md.LoadProfileRawData = s.loadProfileRawData;
+                        md.SerialNumber = meter.controlSerialNumber;
+                        md.TotalConsumptionActive = meter.controlT;
+                        md.TotalConsumptionCapacitive = meter.controlCapacitive;
+                        md.TotalConsumptionInductive = meter.controlInductive;
+                        md.PackageRawData = meter.packageRawData;
+                        md.LoadProfileRawData = meter.loadProfileRawData;
                         // The port is released before the result is raised, so handlers may open
                         // it again.
-                        s.SerialPortDispose();
-                        if (s.CustomObisReads != null && s.CustomObisReads.Count > 0)
+                        meter.SerialPortDispose();
+                        if (meter.CustomObisReads != null && meter.CustomObisReads.Count > 0)
                         {
-                            foreach (var item in s.CustomObisReads)
+                            foreach (var item in meter.CustomObisReads)
                             {
                                 md.ControlObisData += item.controlObisCode + ": " + item.controlObisValue + Environment.NewLine;
                             }
                         }
-                        if (s.mop_status)
+                        if (meter.mop_status)
                         {
                             ReadResult readRes = new ReadResult(ReadResult.ResultCode.read_success, "okuma başarıyla tamamlandı", md);
                             UpdateStatus(readRes);
@@ -510,7 +508,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                         // result.
                         try
                         {
-                            s.SerialPortDispose();
+                            meter.SerialPortDispose();
                         }
                         catch (Exception)
                         {
@@ -524,7 +522,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
             else
             {
                 ReadResult readRes = new ReadResult(ReadResult.ResultCode.comport_error, "comport kullanılamıyor");
-                s.SerialPortDispose();
+                meter.SerialPortDispose();
 
                 UpdateStatus(readRes);
             }
@@ -545,8 +543,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
             LogList.Clear();
 
 
-            var comInit = false;
-            comInit = s.SerialPort_Init(comport);
+            var comInit = meter.SerialPort_Init(comport);
 
             if (comInit)
             {
@@ -554,15 +551,15 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                 {
                     try
                     {
-                        waitOne_1 = new AutoResetEvent(false);
-                        s.relay_test(SerialNumber, RelayObisCode);
+                        sessionEnded = new AutoResetEvent(false);
+                        meter.relay_test(SerialNumber, RelayObisCode);
                         // The relay wait is capped at 12 seconds even when the set timeout is
                         // longer.
-                        waitOne_1.WaitOne(Math.Min(timeout, 12_000));
+                        sessionEnded.WaitOne(Math.Min(timeout, 12_000));
 
                         var md = new ReadResult.MeterData();
-                        s.SerialPortDispose();
-                        if (s.mop_status)
+                        meter.SerialPortDispose();
+                        if (meter.mop_status)
                         {
                             ReadResult readRes = new ReadResult(ReadResult.ResultCode.read_success, "işlem başarıyla tamamlandı", md);
                             readRes.enTestStepType = ReadResult.TestStepType.relay_execution;
@@ -582,7 +579,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
 
                         try
                         {
-                            s.SerialPortDispose();
+                            meter.SerialPortDispose();
                         }
                         catch (Exception)
                         {
@@ -597,7 +594,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
             else
             {
                 ReadResult readRes = new ReadResult(ReadResult.ResultCode.comport_error, "comport kullanılamıyor");
-                s.SerialPortDispose();
+                meter.SerialPortDispose();
 
                 UpdateStatus(readRes);
             }

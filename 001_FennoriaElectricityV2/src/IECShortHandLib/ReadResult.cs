@@ -41,14 +41,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
         /// </summary>
         public bool isSucceeded()
         {
-            bool ret = false;
-
-            if (this.Result == ResultCode.read_success)
-            {
-                ret = true;
-            }
-
-            return ret;
+            return this.Result == ResultCode.read_success;
         }
 
         public string Message { get; set; }

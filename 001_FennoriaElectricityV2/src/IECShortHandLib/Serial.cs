@@ -189,7 +189,7 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
                 catch (Exception)
                 {
                 }
-                lib.waitOne_1.Set();
+                lib.sessionEnded.Set();
             }
         }
 

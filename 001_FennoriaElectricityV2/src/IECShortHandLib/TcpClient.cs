@@ -58,8 +58,8 @@ namespace Fennoria.ElectricityV2.IECShortHandLib
         {
             get
             {
-                lib.s.link = client.GetStream();
-                return lib.s;
+                lib.meter.link = client.GetStream();
+                return lib.meter;
             }
         }
 

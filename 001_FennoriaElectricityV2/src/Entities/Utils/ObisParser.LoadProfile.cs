@@ -40,7 +40,7 @@ namespace Fennoria.ElectricityV2.Entities.Utils
                 for (int i = 2; i + 1 < fields.Length; i += 2)
                 {
                     if (loadProfileColumns.TryGetValue(fields[i], out string column) && decimal.TryParse(fields[i + 1], NumberStyles.Number, CultureInfo.InvariantCulture, out decimal value))
-                        typeof(LP1Model).GetProperty(column).SetValue(row, (decimal?)value);
+                        typeof(LP1Model).GetProperty(column).SetValue(row, value);
                 }
                 LP1Model previous = rows.LastOrDefault();
                 if (previous != null)

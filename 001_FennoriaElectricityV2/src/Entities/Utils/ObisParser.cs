@@ -10,44 +10,44 @@ namespace Fennoria.ElectricityV2.Entities.Utils
     {
 
 
-        public static List<BaseModel> ParseObis(string pObisDefinitions, bool fileImport = false)
+        public static List<BaseModel> ParseObis(string readout, bool fileImport = false)
         {
             ObisDefinitions ObisDef = new ObisDefinitions("*");
             List<BaseModel> datas = new List<BaseModel>();
             // The order of replacements matters. ")\r\n" must become the record separator before
             // the lone ')' is turned into '|', or the line breaks would be lost. ")(" collapses to
             // a single '|' so adjacent brackets don't yield empty fields.
-            string definitions = pObisDefinitions.Replace(")\r\n", "#");
-            definitions = definitions.Replace(")(", "|");
-            definitions = definitions.Replace(')', '|');
-            definitions = definitions.Replace('(', '|');
-            definitions = definitions.Replace(';', '|');
+            string records = readout.Replace(")\r\n", "#");
+            records = records.Replace(")(", "|");
+            records = records.Replace(')', '|');
+            records = records.Replace('(', '|');
+            records = records.Replace(';', '|');
 
             string[] line;
             string[] word;
 
             string obis;
             string obisvalue;
-            BaseModel ignore;
+            BaseModel definition;
             BaseModel inPut;
-            line = definitions.Split(new Char[] { '#' });
+            line = records.Split(new Char[] { '#' });
 
 
             for (int i = 0; i < line.Length; i++)
             {
                 try
                 {
-                    string[] spplitLine = (line[i]).Split(new Char[] { '|' });
-                    if (spplitLine.Length == 2)
+                    string[] splitLine = (line[i]).Split(new Char[] { '|' });
+                    if (splitLine.Length == 2)
                     {
                         // A 29-character field containing ':' holds two 14-character
                         // "yy-MM-dd,HH:mm" stamps joined by one separator, e.g.
                         // "21-03-05,10:30;21-03-06,11:45". Character 14 is dropped and each half
                         // becomes its own field.
-                        if (spplitLine[1].Length == 29)
-                            if (spplitLine[1].IndexOf(':') > 0)
+                        if (splitLine[1].Length == 29)
+                            if (splitLine[1].IndexOf(':') > 0)
                             {
-                                line[i] = spplitLine[0] + "|" + spplitLine[1].Substring(0, 14) + "|" + spplitLine[1].Substring(15, 14);
+                                line[i] = splitLine[0] + "|" + splitLine[1].Substring(0, 14) + "|" + splitLine[1].Substring(15, 14);
                             }
                     }
 
@@ -71,11 +71,11 @@ namespace Fennoria.ElectricityV2.Entities.Utils
                     }
 
 
-                    ignore = ObisDef.ObisDb.FirstOrDefault(si => si.ObisCode == obis);
-                    if (ignore != null)
+                    definition = ObisDef.ObisDb.FirstOrDefault(si => si.ObisCode == obis);
+                    if (definition != null)
                     {
-                        inPut.ObisDescription = ignore.ObisDescription.ToLocalize().ToUpper();
-                        inPut.GroupName = ignore.GroupName.ToLocalize();
+                        inPut.ObisDescription = definition.ObisDescription.ToLocalize().ToUpper();
+                        inPut.GroupName = definition.GroupName.ToLocalize();
                     }
                     else
                     {
