@@ -15,7 +15,7 @@ namespace Fennoria.ElectricityV2.WinUI
 
         private void InitializeComponent()
         {
-            this.grupOfsReport = new System.Windows.Forms.GroupBox();
+            this.grupOsfReport = new System.Windows.Forms.GroupBox();
             this.txtSerialNumber = new System.Windows.Forms.TextBox();
             this.txtMID = new System.Windows.Forms.TextBox();
             this.chkPrevNextMonthCalculate = new System.Windows.Forms.CheckBox();
@@ -40,45 +40,45 @@ namespace Fennoria.ElectricityV2.WinUI
             this.btnOsf = new Telerik.WinControls.UI.RadButton();
             this.lblMonth = new System.Windows.Forms.Label();
             this.lblYear = new System.Windows.Forms.Label();
-            this.grupOfsReport.SuspendLayout();
+            this.grupOsfReport.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numTransformerRatio)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnOsf)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             this.SuspendLayout();
             // 
-            // grupOfsReport
+            // grupOsfReport
             // 
-            this.grupOfsReport.Controls.Add(this.txtSerialNumber);
-            this.grupOfsReport.Controls.Add(this.txtMID);
-            this.grupOfsReport.Controls.Add(this.chkPrevNextMonthCalculate);
-            this.grupOfsReport.Controls.Add(this.chkNormalize);
-            this.grupOfsReport.Controls.Add(this.numTransformerRatio);
-            this.grupOfsReport.Controls.Add(this.lblTransformerRatio);
-            this.grupOfsReport.Controls.Add(this.txtSettlementPeriod);
-            this.grupOfsReport.Controls.Add(this.lblSettlementPeriod);
-            this.grupOfsReport.Controls.Add(this.txtUEVCBCode);
-            this.grupOfsReport.Controls.Add(this.lblUEVCBCode);
-            this.grupOfsReport.Controls.Add(this.txtPlantName);
-            this.grupOfsReport.Controls.Add(this.lblPlantName);
-            this.grupOfsReport.Controls.Add(this.txtDistributionCompany);
-            this.grupOfsReport.Controls.Add(this.lblDistributionCompany);
-            this.grupOfsReport.Controls.Add(this.txtTransmissionCompany);
-            this.grupOfsReport.Controls.Add(this.lblTransmissionCompany);
-            this.grupOfsReport.Controls.Add(this.lblResponsibleOrganization);
-            this.grupOfsReport.Controls.Add(this.lblSerialNumber);
-            this.grupOfsReport.Controls.Add(this.lblMID);
-            this.grupOfsReport.Controls.Add(this.cmbYear);
-            this.grupOfsReport.Controls.Add(this.cmbMonth);
-            this.grupOfsReport.Controls.Add(this.btnOsf);
-            this.grupOfsReport.Controls.Add(this.lblMonth);
-            this.grupOfsReport.Controls.Add(this.lblYear);
-            this.grupOfsReport.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.grupOfsReport.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.grupOfsReport.Location = new System.Drawing.Point(0, 0);
-            this.grupOfsReport.Name = "grupOfsReport";
-            this.grupOfsReport.Size = new System.Drawing.Size(595, 418);
-            this.grupOfsReport.TabIndex = 1;
-            this.grupOfsReport.TabStop = false;
+            this.grupOsfReport.Controls.Add(this.txtSerialNumber);
+            this.grupOsfReport.Controls.Add(this.txtMID);
+            this.grupOsfReport.Controls.Add(this.chkPrevNextMonthCalculate);
+            this.grupOsfReport.Controls.Add(this.chkNormalize);
+            this.grupOsfReport.Controls.Add(this.numTransformerRatio);
+            this.grupOsfReport.Controls.Add(this.lblTransformerRatio);
+            this.grupOsfReport.Controls.Add(this.txtSettlementPeriod);
+            this.grupOsfReport.Controls.Add(this.lblSettlementPeriod);
+            this.grupOsfReport.Controls.Add(this.txtUEVCBCode);
+            this.grupOsfReport.Controls.Add(this.lblUEVCBCode);
+            this.grupOsfReport.Controls.Add(this.txtPlantName);
+            this.grupOsfReport.Controls.Add(this.lblPlantName);
+            this.grupOsfReport.Controls.Add(this.txtDistributionCompany);
+            this.grupOsfReport.Controls.Add(this.lblDistributionCompany);
+            this.grupOsfReport.Controls.Add(this.txtTransmissionCompany);
+            this.grupOsfReport.Controls.Add(this.lblTransmissionCompany);
+            this.grupOsfReport.Controls.Add(this.lblResponsibleOrganization);
+            this.grupOsfReport.Controls.Add(this.lblSerialNumber);
+            this.grupOsfReport.Controls.Add(this.lblMID);
+            this.grupOsfReport.Controls.Add(this.cmbYear);
+            this.grupOsfReport.Controls.Add(this.cmbMonth);
+            this.grupOsfReport.Controls.Add(this.btnOsf);
+            this.grupOsfReport.Controls.Add(this.lblMonth);
+            this.grupOsfReport.Controls.Add(this.lblYear);
+            this.grupOsfReport.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grupOsfReport.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.grupOsfReport.Location = new System.Drawing.Point(0, 0);
+            this.grupOsfReport.Name = "grupOsfReport";
+            this.grupOsfReport.Size = new System.Drawing.Size(595, 418);
+            this.grupOsfReport.TabIndex = 1;
+            this.grupOsfReport.TabStop = false;
             // 
             // txtSerialNumber
             // 
@@ -340,7 +340,7 @@ namespace Fennoria.ElectricityV2.WinUI
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(595, 418);
-            this.Controls.Add(this.grupOfsReport);
+            this.Controls.Add(this.grupOsfReport);
             this.KeyPreview = true;
             this.Name = "FrmOsfReport";
             // 
@@ -349,9 +349,9 @@ namespace Fennoria.ElectricityV2.WinUI
             this.RootElement.ApplyShapeToControl = true;
             this.Text = "FrmOsfReport";
             this.Load += new System.EventHandler(this.FrmOsfReport_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmProgram_KeyDown);
-            this.grupOfsReport.ResumeLayout(false);
-            this.grupOfsReport.PerformLayout();
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmOsfReport_KeyDown);
+            this.grupOsfReport.ResumeLayout(false);
+            this.grupOsfReport.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numTransformerRatio)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnOsf)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
@@ -359,7 +359,7 @@ namespace Fennoria.ElectricityV2.WinUI
 
         }
 
-        private System.Windows.Forms.GroupBox grupOfsReport;
+        private System.Windows.Forms.GroupBox grupOsfReport;
         public System.Windows.Forms.CheckBox chkPrevNextMonthCalculate;
         public System.Windows.Forms.CheckBox chkNormalize;
         public System.Windows.Forms.NumericUpDown numTransformerRatio;

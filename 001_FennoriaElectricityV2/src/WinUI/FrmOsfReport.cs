@@ -50,7 +50,7 @@ namespace Fennoria.ElectricityV2.WinUI
             cmbYear.SelectedItem = DateTime.Today.Year.ToString("0000");
         }
 
-        private void frmProgram_KeyDown(object sender, KeyEventArgs e)
+        private void FrmOsfReport_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)
             {
@@ -104,7 +104,7 @@ namespace Fennoria.ElectricityV2.WinUI
                 // ExcelPackage opens it for reading only, and the output is written through
                 // SaveAs, so the template itself stays unchanged.
                 string templatePath = AppDomain.CurrentDomain.BaseDirectory + "\\Resources\\Reports\\OSF.xls";
-                FileInfo templateFile = new FileInfo(@templatePath);
+                FileInfo templateFile = new FileInfo(templatePath);
                 using (var package = new ExcelPackage(templateFile))
                 {
                     // EPPlus numbers worksheets from 1, so this is the first sheet.
@@ -122,12 +122,12 @@ namespace Fennoria.ElectricityV2.WinUI
                     // Readings are grouped by day and hour, and the largest date and energy values
                     // in each group are kept. Several samples within one hour therefore collapse
                     // to a single cumulative value.
-                    var liste2 = liste.Where(x => x.date.Month == Convert.ToInt32(cmbMonth.SelectedItem) && x.date.Year == Convert.ToInt32(cmbYear.SelectedItem))
+                    var hourlyReadings = liste.Where(x => x.date.Month == selectedMonth && x.date.Year == selectedYear)
                                     .GroupBy(g => new { g.date.Day, g.date.Hour })
                                     .Select(g => new LP1Model
                                     { date = g.Max(x => x.date), active_energy = g.Max(x => x.active_energy), active_energy_export = g.Max(x => x.active_energy_export) }).ToList();
 
-                    foreach (var item in liste2)
+                    foreach (var item in hourlyReadings)
                     {
 
                         if (chkPrevNextMonthCalculate.CheckState == CheckState.Checked)
@@ -137,15 +137,15 @@ namespace Fennoria.ElectricityV2.WinUI
                             // the year before.
                             if (item.date.Hour == 0 && item.date.Day == 1)
                             {
-                                LP1Model bir = liste.Where(x => x.date.Month == (selectedMonth == 1 ? 12 : selectedMonth - 1) && x.date.Year == (selectedMonth == 1 ? selectedYear - 1 : selectedYear))
+                                LP1Model previousMonthLast = liste.Where(x => x.date.Month == (selectedMonth == 1 ? 12 : selectedMonth - 1) && x.date.Year == (selectedMonth == 1 ? selectedYear - 1 : selectedYear))
                                     .GroupBy(g => new { g.date.Day, g.date.Hour })
                                     .Select(g => new LP1Model
                                     { date = g.Max(x => x.date), active_energy = g.Max(x => x.active_energy), active_energy_export = g.Max(x => x.active_energy_export) })
                                     .LastOrDefault();
-                                if (bir != null)
+                                if (previousMonthLast != null)
                                 {
-                                    eskiAktifEnerji = bir.active_energy ?? default(decimal);
-                                    eskiAktifEnerjiD = bir.active_energy_export ?? default(decimal);
+                                    eskiAktifEnerji = previousMonthLast.active_energy ?? default(decimal);
+                                    eskiAktifEnerjiD = previousMonthLast.active_energy_export ?? default(decimal);
                                 }
                             }
                         }
@@ -172,22 +172,22 @@ namespace Fennoria.ElectricityV2.WinUI
                         eskiAktifEnerji = item.active_energy ?? default(decimal);
                         eskiAktifEnerjiD = item.active_energy_export ?? default(decimal);
 
-                        if (chkPrevNextMonthCalculate.CheckState == CheckState.Checked && item == liste2.LastOrDefault())
+                        if (chkPrevNextMonthCalculate.CheckState == CheckState.Checked && item == hourlyReadings.LastOrDefault())
                         {
                             // On the month's last reading, the first grouped reading of the
                             // following month replaces the difference just added. December wraps
                             // to January of the next year.
-                            LP1Model oldVal = liste.Where(x => x.date.Month == (selectedMonth == 12 ? 1 : selectedMonth + 1) && x.date.Year == (selectedMonth == 12 ? selectedYear + 1 : selectedYear))
+                            LP1Model nextMonthFirst = liste.Where(x => x.date.Month == (selectedMonth == 12 ? 1 : selectedMonth + 1) && x.date.Year == (selectedMonth == 12 ? selectedYear + 1 : selectedYear))
                                     .GroupBy(g => new { g.date.Day, g.date.Hour })
                                     .Select(g => new LP1Model
                                     { date = g.Max(x => x.date), active_energy = g.Max(x => x.active_energy), active_energy_export = g.Max(x => x.active_energy_export) })
                                     .FirstOrDefault();
-                            if (oldVal != null)
+                            if (nextMonthFirst != null)
                             {
                                 // The difference is taken against this month's last reading, the
                                 // item, and multiplied by the transformer ratio.
-                                girilecekVeriListesi.LastOrDefault().active_energy = (oldVal.active_energy - item.active_energy) * numTransformerRatio.Value;
-                                girilecekVeriListesi.LastOrDefault().active_energy_export = (oldVal.active_energy_export - item.active_energy_export) * numTransformerRatio.Value;
+                                girilecekVeriListesi.LastOrDefault().active_energy = (nextMonthFirst.active_energy - item.active_energy) * numTransformerRatio.Value;
+                                girilecekVeriListesi.LastOrDefault().active_energy_export = (nextMonthFirst.active_energy_export - item.active_energy_export) * numTransformerRatio.Value;
                             }
                         }
                         if (chkNormalize.Checked)
@@ -224,18 +224,15 @@ namespace Fennoria.ElectricityV2.WinUI
         }
         /// <summary>
         /// Normalize fills the sheet by stepping linearly between consecutive positive readings,
-        /// ordered by day and then hour. The final OrderBy by day replaces the earlier hour
-        /// ordering, so within one day the input order is kept. A list with no positive reading
-        /// fills nothing.
+        /// ordered by day and then hour (OrderBy is stable, so the ordering by day keeps the hour
+        /// order within a day). A list with no positive reading fills nothing.
         /// </summary>
         public static void Normalize(List<LP1Model> lst, ExcelWorksheet sayfa)
         {
             int cnt = 0;
-            // These two names are swapped compared with their use. CellBaseColumn (24) is added to
-            // the row index and CellBaseRow (2) to the column index, which matches rowStartIndex
-            // and columnStartIndex in ExcelExportOSF.
-            int CellBaseRow = 2;
-            int CellBaseColumn = 24;
+            // The same cells as rowStartIndex and columnStartIndex in ExcelExportOSF.
+            int CellBaseColumn = 2;
+            int CellBaseRow = 24;
             List<LP1Model> saatlikKum = lst.Where(x => x.active_energy > 0).OrderBy(x => x.date.Hour).OrderBy(x => x.date.Day).ToList();
             LP1Model son = saatlikKum.LastOrDefault();
             foreach (LP1Model item in saatlikKum)
@@ -276,7 +273,7 @@ namespace Fennoria.ElectricityV2.WinUI
                             else if (day == lstDay && hour == lstHour)
                             {
                                 total = lstVal;
-                                sayfa.Cells[CellBaseColumn + (hour * 2), CellBaseRow + day].Value = total;
+                                sayfa.Cells[CellBaseRow + (hour * 2), CellBaseColumn + day].Value = total;
                             }
                             else if (day <= nextDay || hour < nextHour)
                             {
@@ -296,13 +293,13 @@ namespace Fennoria.ElectricityV2.WinUI
                                 else
                                 {
                                     total += step;
-                                    sayfa.Cells[CellBaseColumn + (hour * 2), CellBaseRow + day].Value = total;
+                                    sayfa.Cells[CellBaseRow + (hour * 2), CellBaseColumn + day].Value = total;
                                 }
                             }
                             else if (day == nextDay && hour == nextHour)
                             {
                                 total = nextVal;
-                                sayfa.Cells[CellBaseColumn + (hour * 2), CellBaseRow + day].Value = total;
+                                sayfa.Cells[CellBaseRow + (hour * 2), CellBaseColumn + day].Value = total;
                                 stop = true;
                                 break;
                             }
