@@ -19,7 +19,7 @@ namespace Fennoria.ElectricityV2.WinUI
             this.tabRelaySettings = new Telerik.WinControls.UI.RadPageViewPage();
             this.tabDst = new Telerik.WinControls.UI.RadPageViewPage();
             this.grupTimeSetting = new Fennoria.ElectricityV2.Extensions.myRadGroupBoxBlue();
-            this.lblTimeGroup = new Fennoria.ElectricityV2.Extensions.myRadGroupBoxBlue();
+            this.grupTime = new Fennoria.ElectricityV2.Extensions.myRadGroupBoxBlue();
             this.dtTimeSetting = new System.Windows.Forms.DateTimePicker();
             this.chkAuto = new System.Windows.Forms.CheckBox();
             this.chkDate = new System.Windows.Forms.CheckBox();
@@ -30,11 +30,11 @@ namespace Fennoria.ElectricityV2.WinUI
             this.radioActive = new System.Windows.Forms.RadioButton();
             this.radioDeactive = new System.Windows.Forms.RadioButton();
             this.btnSetTime = new Telerik.WinControls.UI.RadButton();
-            this.lblPasswordGroup = new Fennoria.ElectricityV2.Extensions.myRadGroupBoxBlue();
+            this.grupPassword = new Fennoria.ElectricityV2.Extensions.myRadGroupBoxBlue();
             this.label2 = new System.Windows.Forms.Label();
             this.meterPasswordText = new System.Windows.Forms.TextBox();
             this.btnSetMeterPassword = new Telerik.WinControls.UI.RadButton();
-            this.lblgrupLpPeriod = new Fennoria.ElectricityV2.Extensions.myRadGroupBoxBlue();
+            this.grupLpPeriod = new Fennoria.ElectricityV2.Extensions.myRadGroupBoxBlue();
             this.chkboxlpPeriod1 = new System.Windows.Forms.CheckBox();
             this.Load_Profile_1_Period_numericUpDown = new System.Windows.Forms.NumericUpDown();
             this.lblMin1 = new System.Windows.Forms.Label();
@@ -56,7 +56,7 @@ namespace Fennoria.ElectricityV2.WinUI
             this.btnReadWProgPass = new Telerik.WinControls.UI.RadButton();
             this.label1 = new System.Windows.Forms.Label();
             this.programTestMeterNo = new System.Windows.Forms.ComboBox();
-            this.lblLicenseGroup = new Fennoria.ElectricityV2.Extensions.myRadGroupBoxBlue();
+            this.grupLicense = new Fennoria.ElectricityV2.Extensions.myRadGroupBoxBlue();
             this.lblLicense = new System.Windows.Forms.Label();
             this.txtLicense = new System.Windows.Forms.TextBox();
             this.btnActivateLicense = new Telerik.WinControls.UI.RadButton();
@@ -224,11 +224,11 @@ namespace Fennoria.ElectricityV2.WinUI
             this.tabRelaySettings.SuspendLayout();
             this.tabDst.SuspendLayout();
             this.grupTimeSetting.SuspendLayout();
-            this.lblTimeGroup.SuspendLayout();
-            this.lblPasswordGroup.SuspendLayout();
-            this.lblgrupLpPeriod.SuspendLayout();
+            this.grupTime.SuspendLayout();
+            this.grupPassword.SuspendLayout();
+            this.grupLpPeriod.SuspendLayout();
             this.groupBox1.SuspendLayout();
-            this.lblLicenseGroup.SuspendLayout();
+            this.grupLicense.SuspendLayout();
             this.grupTariffSetting.SuspendLayout();
             this.grupTariffSpecialDays.SuspendLayout();
             this.grpSpecialDays.SuspendLayout();
@@ -380,9 +380,9 @@ namespace Fennoria.ElectricityV2.WinUI
             // 
             // grupTimeSetting
             // 
-            this.grupTimeSetting.Controls.Add(this.lblTimeGroup);
-            this.grupTimeSetting.Controls.Add(this.lblPasswordGroup);
-            this.grupTimeSetting.Controls.Add(this.lblgrupLpPeriod);
+            this.grupTimeSetting.Controls.Add(this.grupTime);
+            this.grupTimeSetting.Controls.Add(this.grupPassword);
+            this.grupTimeSetting.Controls.Add(this.grupLpPeriod);
             this.grupTimeSetting.Controls.Add(this.groupBox1);
             this.grupTimeSetting.Controls.Add(this.label29);
             this.grupTimeSetting.Controls.Add(this.Obis_Write_Obis_textBox);
@@ -392,28 +392,28 @@ namespace Fennoria.ElectricityV2.WinUI
             this.grupTimeSetting.Controls.Add(this.btnReadWProgPass);
             this.grupTimeSetting.Controls.Add(this.label1);
             this.grupTimeSetting.Controls.Add(this.programTestMeterNo);
-            this.grupTimeSetting.Controls.Add(this.lblLicenseGroup);
+            this.grupTimeSetting.Controls.Add(this.grupLicense);
             this.grupTimeSetting.Location = new System.Drawing.Point(4, 4);
             this.grupTimeSetting.Name = "grupTimeSetting";
             this.grupTimeSetting.Size = new System.Drawing.Size(744, 452);
             this.grupTimeSetting.TabIndex = 5;
             // 
-            // lblTimeGroup
+            // grupTime
             // 
-            this.lblTimeGroup.Controls.Add(this.dtTimeSetting);
-            this.lblTimeGroup.Controls.Add(this.chkAuto);
-            this.lblTimeGroup.Controls.Add(this.chkDate);
-            this.lblTimeGroup.Controls.Add(this.chkHour);
-            this.lblTimeGroup.Controls.Add(this.chkDay);
-            this.lblTimeGroup.Controls.Add(this.chkDayLightSave);
-            this.lblTimeGroup.Controls.Add(this.lblDaylightSavingState);
-            this.lblTimeGroup.Controls.Add(this.radioActive);
-            this.lblTimeGroup.Controls.Add(this.radioDeactive);
-            this.lblTimeGroup.Controls.Add(this.btnSetTime);
-            this.lblTimeGroup.Location = new System.Drawing.Point(8, 18);
-            this.lblTimeGroup.Name = "lblTimeGroup";
-            this.lblTimeGroup.Size = new System.Drawing.Size(360, 178);
-            this.lblTimeGroup.TabIndex = 6;
+            this.grupTime.Controls.Add(this.dtTimeSetting);
+            this.grupTime.Controls.Add(this.chkAuto);
+            this.grupTime.Controls.Add(this.chkDate);
+            this.grupTime.Controls.Add(this.chkHour);
+            this.grupTime.Controls.Add(this.chkDay);
+            this.grupTime.Controls.Add(this.chkDayLightSave);
+            this.grupTime.Controls.Add(this.lblDaylightSavingState);
+            this.grupTime.Controls.Add(this.radioActive);
+            this.grupTime.Controls.Add(this.radioDeactive);
+            this.grupTime.Controls.Add(this.btnSetTime);
+            this.grupTime.Location = new System.Drawing.Point(8, 18);
+            this.grupTime.Name = "grupTime";
+            this.grupTime.Size = new System.Drawing.Size(360, 178);
+            this.grupTime.TabIndex = 6;
             // 
             // dtTimeSetting
             // 
@@ -516,15 +516,15 @@ namespace Fennoria.ElectricityV2.WinUI
             this.btnSetTime.TabIndex = 16;
             this.btnSetTime.Click += new System.EventHandler(this.btnSetTime_Click);
             // 
-            // lblPasswordGroup
+            // grupPassword
             // 
-            this.lblPasswordGroup.Controls.Add(this.label2);
-            this.lblPasswordGroup.Controls.Add(this.meterPasswordText);
-            this.lblPasswordGroup.Controls.Add(this.btnSetMeterPassword);
-            this.lblPasswordGroup.Location = new System.Drawing.Point(8, 200);
-            this.lblPasswordGroup.Name = "lblPasswordGroup";
-            this.lblPasswordGroup.Size = new System.Drawing.Size(360, 70);
-            this.lblPasswordGroup.TabIndex = 17;
+            this.grupPassword.Controls.Add(this.label2);
+            this.grupPassword.Controls.Add(this.meterPasswordText);
+            this.grupPassword.Controls.Add(this.btnSetMeterPassword);
+            this.grupPassword.Location = new System.Drawing.Point(8, 200);
+            this.grupPassword.Name = "grupPassword";
+            this.grupPassword.Size = new System.Drawing.Size(360, 70);
+            this.grupPassword.TabIndex = 17;
             // 
             // label2
             // 
@@ -554,19 +554,19 @@ namespace Fennoria.ElectricityV2.WinUI
             this.btnSetMeterPassword.TabIndex = 20;
             this.btnSetMeterPassword.Click += new System.EventHandler(this.btnSetMeterPassword_Click);
             // 
-            // lblgrupLpPeriod
+            // grupLpPeriod
             // 
-            this.lblgrupLpPeriod.Controls.Add(this.chkboxlpPeriod1);
-            this.lblgrupLpPeriod.Controls.Add(this.Load_Profile_1_Period_numericUpDown);
-            this.lblgrupLpPeriod.Controls.Add(this.lblMin1);
-            this.lblgrupLpPeriod.Controls.Add(this.chkboxlpPeriod2);
-            this.lblgrupLpPeriod.Controls.Add(this.Load_Profile_2_Period_numericUpDown);
-            this.lblgrupLpPeriod.Controls.Add(this.lblMin2);
-            this.lblgrupLpPeriod.Controls.Add(this.btnSetLpPeriod);
-            this.lblgrupLpPeriod.Location = new System.Drawing.Point(376, 18);
-            this.lblgrupLpPeriod.Name = "lblgrupLpPeriod";
-            this.lblgrupLpPeriod.Size = new System.Drawing.Size(360, 100);
-            this.lblgrupLpPeriod.TabIndex = 21;
+            this.grupLpPeriod.Controls.Add(this.chkboxlpPeriod1);
+            this.grupLpPeriod.Controls.Add(this.Load_Profile_1_Period_numericUpDown);
+            this.grupLpPeriod.Controls.Add(this.lblMin1);
+            this.grupLpPeriod.Controls.Add(this.chkboxlpPeriod2);
+            this.grupLpPeriod.Controls.Add(this.Load_Profile_2_Period_numericUpDown);
+            this.grupLpPeriod.Controls.Add(this.lblMin2);
+            this.grupLpPeriod.Controls.Add(this.btnSetLpPeriod);
+            this.grupLpPeriod.Location = new System.Drawing.Point(376, 18);
+            this.grupLpPeriod.Name = "grupLpPeriod";
+            this.grupLpPeriod.Size = new System.Drawing.Size(360, 100);
+            this.grupLpPeriod.TabIndex = 21;
             // 
             // chkboxlpPeriod1
             // 
@@ -763,16 +763,16 @@ namespace Fennoria.ElectricityV2.WinUI
             this.programTestMeterNo.TabIndex = 42;
             this.programTestMeterNo.SelectedIndexChanged += new System.EventHandler(this.programTestMeterNo_SelectedIndexChanged);
             // 
-            // lblLicenseGroup
+            // grupLicense
             // 
-            this.lblLicenseGroup.Controls.Add(this.lblLicense);
-            this.lblLicenseGroup.Controls.Add(this.txtLicense);
-            this.lblLicenseGroup.Controls.Add(this.btnActivateLicense);
-            this.lblLicenseGroup.Text = "Lisans";
-            this.lblLicenseGroup.Location = new System.Drawing.Point(8, 316);
-            this.lblLicenseGroup.Name = "lblLicenseGroup";
-            this.lblLicenseGroup.Size = new System.Drawing.Size(728, 70);
-            this.lblLicenseGroup.TabIndex = 43;
+            this.grupLicense.Controls.Add(this.lblLicense);
+            this.grupLicense.Controls.Add(this.txtLicense);
+            this.grupLicense.Controls.Add(this.btnActivateLicense);
+            this.grupLicense.Text = "Lisans";
+            this.grupLicense.Location = new System.Drawing.Point(8, 316);
+            this.grupLicense.Name = "grupLicense";
+            this.grupLicense.Size = new System.Drawing.Size(728, 70);
+            this.grupLicense.TabIndex = 43;
             // 
             // lblLicense
             // 
@@ -2347,16 +2347,16 @@ namespace Fennoria.ElectricityV2.WinUI
             this.tabDst.PerformLayout();
             this.grupTimeSetting.ResumeLayout(false);
             this.grupTimeSetting.PerformLayout();
-            this.lblTimeGroup.ResumeLayout(false);
-            this.lblTimeGroup.PerformLayout();
-            this.lblPasswordGroup.ResumeLayout(false);
-            this.lblPasswordGroup.PerformLayout();
-            this.lblgrupLpPeriod.ResumeLayout(false);
-            this.lblgrupLpPeriod.PerformLayout();
+            this.grupTime.ResumeLayout(false);
+            this.grupTime.PerformLayout();
+            this.grupPassword.ResumeLayout(false);
+            this.grupPassword.PerformLayout();
+            this.grupLpPeriod.ResumeLayout(false);
+            this.grupLpPeriod.PerformLayout();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
-            this.lblLicenseGroup.ResumeLayout(false);
-            this.lblLicenseGroup.PerformLayout();
+            this.grupLicense.ResumeLayout(false);
+            this.grupLicense.PerformLayout();
             this.grupTariffSetting.ResumeLayout(false);
             this.grupTariffSetting.PerformLayout();
             this.grupTariffSpecialDays.ResumeLayout(false);

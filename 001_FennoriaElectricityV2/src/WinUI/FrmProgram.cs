@@ -97,7 +97,7 @@ namespace Fennoria.ElectricityV2.WinUI
         private MaskedTextBox sd1_TextBox6;
         public myRadGroupBoxBlue sdtab_sd_2_grp;
         public myRadGroupBoxBlue sdtab_sd_1_grp;
-        private myRadGroupBoxBlue lblgrupLpPeriod;
+        private myRadGroupBoxBlue grupLpPeriod;
         private CheckBox chkboxlpPeriod2;
         private CheckBox chkboxlpPeriod1;
         private NumericUpDown Load_Profile_2_Period_numericUpDown;
@@ -133,7 +133,7 @@ namespace Fennoria.ElectricityV2.WinUI
         private TextBox Obis_Write_Value_textBox;
         private Label label29;
         private TextBox Obis_Write_Obis_textBox;
-        private myRadGroupBoxBlue lblPasswordGroup;
+        private myRadGroupBoxBlue grupPassword;
         private RadPageViewPage tabDst;
         private MaskedTextBox maskHourDifference_1;
         private DateTimePicker dtStartDateTS_1;
@@ -209,7 +209,7 @@ namespace Fennoria.ElectricityV2.WinUI
         private ComboBox dstZone_1;
         private CheckBox Galvovio_Demand_Reset_checkBox;
         private myRadGroupBoxBlue groupBox1;
-        private myRadGroupBoxBlue lblTimeGroup;
+        private myRadGroupBoxBlue grupTime;
         private StatusStrip statusStrip1;
         private ToolStripStatusLabel lblStatus;
         public RadButton btnSetDst;
@@ -227,7 +227,7 @@ namespace Fennoria.ElectricityV2.WinUI
         public RadButton btnActivateLicense;
         private TextBox txtLicense;
         private Label lblLicense;
-        private myRadGroupBoxBlue lblLicenseGroup;
+        private myRadGroupBoxBlue grupLicense;
         List<RadButton> formButtons = new List<RadButton>();
         bool licenseExists;
         private IContainer components = null;
@@ -257,8 +257,8 @@ namespace Fennoria.ElectricityV2.WinUI
             label2.Text = "strPassword".ToLocalize();
             #region loading texts according to the language chosen
             tabTimeSetting.Text = "strTimeSettingAndPasswordFeatures".ToLocalize();
-            lblTimeGroup.Text = "strTimeSettings".ToLocalize();
-            lblPasswordGroup.Text = "strPasswordSettings".ToLocalize();
+            grupTime.Text = "strTimeSettings".ToLocalize();
+            grupPassword.Text = "strPasswordSettings".ToLocalize();
             tabTariffSetting.Text = "strTariffSetting".ToLocalize();
             chkDate.Text = "strDate".ToLocalize();
             chkHour.Text = "strHour".ToLocalize();
@@ -269,7 +269,7 @@ namespace Fennoria.ElectricityV2.WinUI
             radioActive.Text = "strActive".ToLocalize();
             radioDeactive.Text = "strDeactive".ToLocalize();
             btnSetTime.Text = "strSetTime".ToLocalize();
-            lblgrupLpPeriod.Text = "strLpPeriod".ToLocalize();
+            grupLpPeriod.Text = "strLpPeriod".ToLocalize();
             chkboxlpPeriod1.Text = "strLpPeriod1".ToLocalize();
             chkboxlpPeriod2.Text = "strLpPeriod2".ToLocalize();
             lblMin1.Text = "strMinAbbrvWParanthesis".ToLocalize();
@@ -911,16 +911,16 @@ namespace Fennoria.ElectricityV2.WinUI
             {
                 // Every control in this group is cast to MaskedTextBox, so the group must contain
                 // only those boxes.
-                foreach (var control in sdtab_sd_1_grp.Controls)
+                foreach (MaskedTextBox control in sdtab_sd_1_grp.Controls)
                 {
                     // Text that is only "-" counts as empty, because that is what the mask leaves
                     // when nothing is typed.
-                    if (string.IsNullOrEmpty(((MaskedTextBox)control).Text.Trim()) || ((MaskedTextBox)control).Text.Trim() == "-")
+                    if (string.IsNullOrEmpty(control.Text.Trim()) || control.Text.Trim() == "-")
                     {
                         lblStatus.Text = "strSpecial_days_cannot_be_empty".ToLocalize();
                         return;
                     }
-                    else if (!DateTime.TryParseExact(((MaskedTextBox)control).Text, "MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date_res))
+                    else if (!DateTime.TryParseExact(control.Text, "MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date_res))
                     {
                         lblStatus.Text = "strSpecial_days_should_be_valid_dates(MM-dd)".ToLocalize();
                         return;
@@ -929,14 +929,14 @@ namespace Fennoria.ElectricityV2.WinUI
             }
             if (sd2_checkBox.CheckState == CheckState.Checked)
             {
-                foreach (var control in sdtab_sd_2_grp.Controls)
+                foreach (MaskedTextBox control in sdtab_sd_2_grp.Controls)
                 {
-                    if (string.IsNullOrEmpty(((MaskedTextBox)control).Text))
+                    if (string.IsNullOrEmpty(control.Text))
                     {
                         lblStatus.Text = "strSpecial_days_cannot_be_empty".ToLocalize();
                         return;
                     }
-                    else if (!DateTime.TryParseExact(((MaskedTextBox)control).Text, "MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date_res))
+                    else if (!DateTime.TryParseExact(control.Text, "MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date_res))
                     {
                         lblStatus.Text = "strSpecial_days_should_be_valid_dates(MM-dd)".ToLocalize();
                         return;
@@ -1089,7 +1089,7 @@ namespace Fennoria.ElectricityV2.WinUI
             }
             if (chkCurrentLimitValue.CheckState == CheckState.Checked)
             {
-                messageObisData.Add(string.Format("{0}W2{1}{2}({3}){4}[bcc]", '\x1', '\x2', "96.3.15", txtCurrentLimitValue.Text.ToString(), '\x3'));
+                messageObisData.Add(string.Format("{0}W2{1}{2}({3}){4}[bcc]", '\x1', '\x2', "96.3.15", txtCurrentLimitValue.Text, '\x3'));
             }
             if (chkCurrentLimit.CheckState == CheckState.Checked)
             {
@@ -1168,7 +1168,7 @@ namespace Fennoria.ElectricityV2.WinUI
             setMeterPassword(true);
         }
 
-        private void setMeterPassword(bool varbtn = false)
+        private void setMeterPassword(bool fromButton = false)
         {
             // This is a two-step toggle. The first button press unlocks the box. The next press,
             // or pressing Enter, stores the password on the main form and locks the box again.
@@ -1185,7 +1185,7 @@ namespace Fennoria.ElectricityV2.WinUI
                     frmMain.METER_PASSWORD = meterPasswordText.Text;
                 }
             }
-            else if (varbtn == true)
+            else if (fromButton == true)
             {
                 meterPasswordText.Enabled = true;
                 meterPasswordText.Focus();
